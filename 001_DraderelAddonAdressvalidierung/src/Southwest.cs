@@ -1,0 +1,11 @@
+namespace Draderel.Addon.Adressvalidierung
+{
+    /// <summary>
+    /// Corner point of a lookup area; lat and lng are plain doubles with no range check.
+    /// </summary>
+    class Southwest
+    {
+        public double lat { get; set; }
+        public double lng { get; set; }
+    }
+}
