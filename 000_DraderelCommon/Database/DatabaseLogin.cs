@@ -1,0 +1,67 @@
+using Draderel.Common.Utils;
+using MySqlConnector;
+
+namespace Draderel.Common.Database
+{
+    /// <summary>
+    /// Where and as whom a connection logs in. The values come from the instance's registry key
+    /// (RegistryAccess): Server, Port, User, Password and the database names UnicornDatabase,
+    /// LicenceDatabase and WawiDatabase.
+    /// </summary>
+    public class DatabaseLogin
+    {
+        public string Server { get; set; }
+        public int Port { get; set; }
+        public string User { get; set; }
+        public string Password { get; set; }
+        public string Database { get; set; }
+
+        protected DatabaseLogin(string databaseValue, string defaultDatabase)
+        {
+            RegistryAccess registry = RegistryAccess.Get();
+            Server = registry["Server"] ?? "127.0.0.1";
+            Port = int.TryParse(registry["Port"], out int port) ? port : 3306;
+            User = registry["User"];
+            Password = registry["Password"];
+            Database = databaseValue == null ? null : registry[databaseValue] ?? defaultDatabase;
+        }
+
+        public virtual string ConnectionString
+        {
+            get
+            {
+                var builder = new MySqlConnectionStringBuilder
+                {
+                    Server = Server,
+                    Port = (uint)Port,
+                    UserID = User,
+                    Password = Password,
+                    AllowUserVariables = true
+                };
+                if (Database != null)
+                {
+                    builder.Database = Database;
+                }
+                return builder.ConnectionString;
+            }
+        }
+    }
+
+    public class UnicornLogin : DatabaseLogin
+    {
+        public UnicornLogin() : base("UnicornDatabase", "unicorn") { }
+    }
+
+    public class LicenceLogin : DatabaseLogin
+    {
+        public LicenceLogin() : base("LicenceDatabase", "licence") { }
+    }
+
+    /// <summary>
+    /// The server's login without a database, for work on whole databases.
+    /// </summary>
+    public class RegistryMasterLogin : DatabaseLogin
+    {
+        public RegistryMasterLogin() : base(null, null) { }
+    }
+}

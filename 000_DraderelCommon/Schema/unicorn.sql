@@ -1,0 +1,1 @@
+-- The unicorn database: the product's own data and settings.

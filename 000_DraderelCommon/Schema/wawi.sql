@@ -1,0 +1,1 @@
+-- The wawi database: the merchandise system's tables that the code queries.

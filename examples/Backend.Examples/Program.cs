@@ -1,0 +1,21 @@
+using System;
+
+namespace Backend.Examples
+{
+    /// <summary>
+    /// One verb per library: mono Backend.Examples.exe VERB. Each verb lives in its own file.
+    /// </summary>
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            switch (args.Length > 0 ? args[0] : "")
+            {
+                case "utils": UtilsExample.Run(); return 0;
+                default:
+                    Console.WriteLine("usage: Backend.Examples.exe utils");
+                    return 1;
+            }
+        }
+    }
+}
