@@ -18,3 +18,7 @@ CREATE TABLE IF NOT EXISTS UShop (
   ShopLand varchar(10),
   Userid varchar(100)
 );
+CREATE TABLE IF NOT EXISTS ShopSettings (
+  Id int NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  ShopId int NOT NULL DEFAULT 0
+);
