@@ -52,7 +52,7 @@ namespace Draderel.Utils
 		public static List<List<T>> Part<T>(this List<T> list, int size)
 		{
 			List<List<T>> lists = new List<List<T>>();
-			for (int i = 0; i <= list.Count / size; i++)
+			for (int i = 0; i < (list.Count + size - 1) / size; i++)
 			{
 				lists.Add(list.GetRange(i * size, list.Count - 1 >= (i + 1) * size ? size : list.Count - (i * size)));
 			}

@@ -10,17 +10,31 @@ namespace Draderel.Utils
 	{
 		public static Stream GetResourceStream(Assembly callingAssembly, string embeddedFileName)
 		{
+			foreach (string name in callingAssembly.GetManifestResourceNames())
+			{
+				if (name == embeddedFileName || name.EndsWith("." + embeddedFileName))
+				{
+					return callingAssembly.GetManifestResourceStream(name);
+				}
+			}
 			return null;
 		}
 
 		public static byte[] GetResourceBytes(Assembly callingAssembly, string embeddedFileName)
 		{
-			return null;
+			using (Stream stream = GetResourceStream(callingAssembly, embeddedFileName))
+			{
+				return stream == null ? null : ReadToEnd(stream);
+			}
 		}
 
 		private static byte[] ReadToEnd(Stream stream)
 		{
-			return null;
+			using (MemoryStream memory = new MemoryStream())
+			{
+				stream.CopyTo(memory);
+				return memory.ToArray();
+			}
 		}
 	}
 }

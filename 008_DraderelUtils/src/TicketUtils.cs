@@ -1,7 +1,11 @@
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
+using System.Configuration;
+using System.Net;
+using System.Text;
 using System.Threading.Tasks;
+using Newtonsoft.Json.Linq;
 
 namespace Draderel.Utils
 {
@@ -43,6 +47,16 @@ namespace Draderel.Utils
 			fields.Add("name", "Automated Exception Report");
 			fields.Add("email", "developer.bugs@reports.example");
 			fields.Add("message", msg);
+			try
+			{
+				Send("POST", "report", Serialize(fields));
+			}
+			catch (Exception e)
+			{
+				onError(e.Message);
+				return;
+			}
+			onSuccess();
 		}
 
 		public static void SendTicket(Ticket ticket)
@@ -52,15 +66,36 @@ namespace Draderel.Utils
 
 		public static List<Ticket> getTickets()
 		{
-			return null;
+			return JArray.Parse(Send("GET", "issue", null)).ToObject<List<Ticket>>();
 		}
 
 		public static void addComment(string message)
 		{
+			Send("POST", "comment", Serialize(new Dictionary<string, string> { { "body", message } }));
 		}
 
 		private static void callAPI(string action, Ticket ticket)
 		{
+			Send(action, "issue", Serialize(ticket));
+		}
+
+		/// <summary>
+		/// Sends body as JSON to the path under the appSettings value TicketServiceUrl and returns
+		/// the answer; a failed request throws WebException.
+		/// </summary>
+		private static string Send(string method, string path, string body)
+		{
+			using (WebClient client = new WebClient())
+			{
+				client.Encoding = Encoding.UTF8;
+				string url = ConfigurationManager.AppSettings["TicketServiceUrl"].TrimEnd('/') + "/" + path;
+				if (body == null)
+				{
+					return client.DownloadString(url);
+				}
+				client.Headers[HttpRequestHeader.ContentType] = "application/json";
+				return client.UploadString(url, method, body);
+			}
 		}
 
 		/// <summary>
