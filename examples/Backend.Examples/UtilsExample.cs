@@ -25,7 +25,7 @@ namespace Backend.Examples
             Console.WriteLine("Part(10 items, 3): " + Show(ten.Part(3)));
             Console.WriteLine("SplitIntoParts(11 items, 3): " + Show(new List<int> { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11 }.SplitIntoParts(3)));
             Console.WriteLine("Merge: " + new[] { 1, 2 }.Merge(new[] { 3 }).Implode());
-            Console.WriteLine("Implode with \" | \": " + words.Implode(" | "));
+            Console.WriteLine("Implode array and list: " + words.ToArray().Implode() + " / " + words.Implode());
             var sets = new List<List<string>> { new List<string> { "S", "M" }, new List<string> { "red", "blue", "green" } };
             Console.WriteLine("Combinations: " + sets.Combinations());
             Console.WriteLine("CartesianProduct: " + Show(sets.CartesianProduct()));
