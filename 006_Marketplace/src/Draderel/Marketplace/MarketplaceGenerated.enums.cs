@@ -9,6 +9,7 @@ namespace Draderel.Marketplace
         BeiVersand = 1,
         ManuellDurchHändler = 2,
         Immer = 3,
+        NachXTagen = 4,
     }
 
     /// <summary>
