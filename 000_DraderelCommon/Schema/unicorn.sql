@@ -22,3 +22,19 @@ CREATE TABLE IF NOT EXISTS ShopSettings (
   Id int NOT NULL AUTO_INCREMENT PRIMARY KEY,
   ShopId int NOT NULL DEFAULT 0
 );
+CREATE TABLE IF NOT EXISTS UBestellung (
+  Id int NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  ShopId int NOT NULL DEFAULT 0,
+  BestellNr bigint NOT NULL DEFAULT 0,
+  Bestellung longtext
+);
+CREATE TABLE IF NOT EXISTS ULabel (
+  Id int NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  ShopId int NOT NULL DEFAULT 0,
+  VersandId bigint NOT NULL DEFAULT 0,
+  LieferscheinNr varchar(100),
+  Status int NOT NULL DEFAULT 0,
+  Pdf longblob,
+  Geaendert datetime,
+  UNIQUE KEY (ShopId, VersandId)
+);

@@ -1,0 +1,23 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Draderel.Wawi.JTL.Table
+{
+    /// <summary>
+    /// A currency; the default one has Standard "Y". A row of the wawi table tWaehrung.
+    /// </summary>
+    [Table("tWaehrung")]
+    public partial class TWaehrung
+    {
+        [Key] [Column("kWaehrung")] public int Id { get; set; }
+        [Column("cName")] public string Name { get; set; }
+        [Column("cEAMapping")] public string EAMapping { get; set; }
+        [Column("cStandard")] public string Standard { get; set; }
+
+        public static class Columns
+        {
+            public const string Id = "kWaehrung";
+            public const string Standard = "cStandard";
+        }
+    }
+}
