@@ -36,6 +36,16 @@ namespace Draderel.Common.Database
             return properties.FirstOrDefault(p => p.GetCustomAttribute<KeyAttribute>() != null) ?? properties.FirstOrDefault(p => p.Name == "Id");
         }
 
+        /// <summary>
+        /// The columns that together identify a row: every property marked [Key], else Key(type).
+        /// </summary>
+        public static List<KeyValuePair<PropertyInfo, string>> Keys(Type type)
+        {
+            List<KeyValuePair<PropertyInfo, string>> columns = Columns(type);
+            List<KeyValuePair<PropertyInfo, string>> keys = columns.Where(c => c.Key.GetCustomAttribute<KeyAttribute>() != null).ToList();
+            return keys.Count > 0 ? keys : columns.Where(c => c.Key == Key(type)).ToList();
+        }
+
         public static bool IsPlain(Type type)
         {
             type = Nullable.GetUnderlyingType(type) ?? type;

@@ -1403,7 +1403,7 @@ namespace Draderel.Logistican {
                               this.wawi.Insert(versandPos);
                            }
                            else {
-                              this.wawi.Update(versandPos);
+                              this.wawi.Update(versandPos).Execute();
                            }
                         }
                         catch (Exception ex) {

@@ -23,6 +23,53 @@ namespace Draderel.Common.Database.Unicorn
         public byte[] Pdf { get; set; }
         public DateTime Geaendert { get; set; }
 
+        public static bool IsAborted(DatabaseConnector unicorn, UShop shop, long versandId)
+        {
+            return Get(unicorn, shop, versandId)?.Status == LabelStatus.Aborted;
+        }
+
+        public static bool IsPrinted(DatabaseConnector unicorn, UShop shop, long versandId)
+        {
+            return Get(unicorn, shop, versandId)?.Status == LabelStatus.Printed;
+        }
+
+        public static bool IsInProcess(DatabaseConnector unicorn, UShop shop, long versandId)
+        {
+            return Get(unicorn, shop, versandId)?.Status == LabelStatus.InProcess;
+        }
+
+        public static void SetInProcess(DatabaseConnector unicorn, UShop shop, long versandId, string lieferscheinNr)
+        {
+            Set(unicorn, shop, versandId, LabelStatus.InProcess, label => label.LieferscheinNr = lieferscheinNr);
+        }
+
+        public static void SetAbort(DatabaseConnector unicorn, UShop shop, long versandId)
+        {
+            Set(unicorn, shop, versandId, LabelStatus.Aborted, label => { });
+        }
+
+        /// <summary>
+        /// Marks the label printed and keeps its PDF (null when it could not be read).
+        /// </summary>
+        public static void SetPrint(DatabaseConnector unicorn, UShop shop, long versandId, byte[] pdf)
+        {
+            Set(unicorn, shop, versandId, LabelStatus.Printed, label => label.Pdf = pdf);
+        }
+
+        private static ULabel Get(DatabaseConnector unicorn, UShop shop, long versandId)
+        {
+            return unicorn.Select<ULabel>().Where(Columns.ShopId, shop.Id).Where(Columns.VersandId, versandId).ExecuteFirst();
+        }
+
+        private static void Set(DatabaseConnector unicorn, UShop shop, long versandId, LabelStatus status, Action<ULabel> change)
+        {
+            ULabel label = Get(unicorn, shop, versandId) ?? new ULabel { ShopId = shop.Id, VersandId = versandId };
+            label.Status = status;
+            label.Geaendert = DateTime.Now;
+            change(label);
+            unicorn.Save(label);
+        }
+
         public static class Columns
         {
             public const string Id = "Id";

@@ -1,5 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
+using Draderel.Common.Database;
 
 namespace Draderel.Wawi.JTL.Table
 {
@@ -13,6 +14,14 @@ namespace Draderel.Wawi.JTL.Table
         [Column("cName")] public string Name { get; set; }
         [Column("cEAMapping")] public string EAMapping { get; set; }
         [Column("cStandard")] public string Standard { get; set; }
+
+        /// <summary>
+        /// The wawi's default currency, or null when none is marked.
+        /// </summary>
+        public static TWaehrung GetDefault(DatabaseConnector wawi)
+        {
+            return wawi.Select<TWaehrung>().Where(Columns.Standard, "Y").ExecuteFirst();
+        }
 
         public static class Columns
         {
