@@ -38,3 +38,52 @@ CREATE TABLE IF NOT EXISTS ULabel (
   Geaendert datetime,
   UNIQUE KEY (ShopId, VersandId)
 );
+-- Scheduler (007)
+ALTER TABLE ApplicationSettings ADD COLUMN IF NOT EXISTS MarketplaceSettings text;
+ALTER TABLE ApplicationSettings ADD COLUMN IF NOT EXISTS UpdatesCacheRight tinyint(1);
+ALTER TABLE ApplicationSettings ADD COLUMN IF NOT EXISTS WawiKonfigShop varchar(255);
+ALTER TABLE ShopSettings ADD COLUMN IF NOT EXISTS SelectedWawiLanguage text;
+ALTER TABLE ShopSettings ADD COLUMN IF NOT EXISTS SelectedKundenGruppe text;
+ALTER TABLE ShopSettings ADD COLUMN IF NOT EXISTS EanFtpUrl text;
+ALTER TABLE ShopSettings ADD COLUMN IF NOT EXISTS EanFtpUser text;
+ALTER TABLE ShopSettings ADD COLUMN IF NOT EXISTS EanFtpPassword text;
+CREATE TABLE IF NOT EXISTS ApplicationCron (
+  Id int NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  SchedulerTaskDetectChangeCache datetime,
+  SchedulerTaskDetectChangeCache_End datetime
+);
+CREATE TABLE IF NOT EXISTS WawiShop (
+  Id int NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  ShopId int NOT NULL DEFAULT 0,
+  ShopName varchar(255)
+);
+-- One sync record per wawi article and shop: ShopNr is the ShopId of the JSON column Shop.
+CREATE TABLE IF NOT EXISTS UArtikel (
+  Id int NOT NULL,
+  Plattform text,
+  SyncWait2UTime datetime,
+  Sync2Wawi tinyint(1) NOT NULL DEFAULT 0,
+  Sync2Wawi_Need tinyint(1) NOT NULL DEFAULT 0,
+  Sync2Wawi_Queued tinyint(1) NOT NULL DEFAULT 0,
+  Shop text,
+  ArtNr varchar(255),
+  Ean varchar(255),
+  Preis decimal(18,4) NOT NULL DEFAULT 0,
+  ShopNr int AS (JSON_VALUE(Shop, '$.ShopId')) PERSISTENT,
+  UNIQUE KEY (Id, ShopNr)
+);
+CREATE TABLE IF NOT EXISTS Kategorie (
+  Id int NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  Name varchar(255)
+);
+CREATE TABLE IF NOT EXISTS ArtikelBild (
+  Id int NOT NULL PRIMARY KEY,
+  ArtikelId int NOT NULL DEFAULT 0,
+  ShopId int NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS TUnicornTaskWarteschlange (
+  Id int NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  ShopId int NOT NULL DEFAULT 0,
+  TaskId int NOT NULL DEFAULT 0,
+  Attribut text
+);

@@ -153,3 +153,34 @@ CREATE TABLE IF NOT EXISTS tWaehrung (
   `cStandard` varchar(255),
   PRIMARY KEY (`kWaehrung`)
 );
+-- Scheduler (007): article type ('ART', 'BAR', 'VARIATION', ...), father article, EAN.
+ALTER TABLE tArtikel ADD COLUMN IF NOT EXISTS cTyp varchar(20) NOT NULL DEFAULT 'ART';
+ALTER TABLE tArtikel ADD COLUMN IF NOT EXISTS lVaterID int NOT NULL DEFAULT 0;
+ALTER TABLE tArtikel ADD COLUMN IF NOT EXISTS cBarcode varchar(255);
+-- The scheduler's given SQL names the article table tartikel and its key id. SQL Server's names
+-- ignore case, MariaDB's on Linux do not: this view is that same table under that name.
+CREATE OR REPLACE VIEW tartikel AS SELECT kArtikel AS id, cTyp, lVaterID, cArtNr, cBarcode FROM tArtikel;
+CREATE TABLE IF NOT EXISTS tArtikelPict (
+  kArtikelPict int NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  kArtikel int NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS tArtikelShop (
+  kArtikel int NOT NULL,
+  kShop int NOT NULL,
+  PRIMARY KEY (kArtikel, kShop)
+);
+CREATE TABLE IF NOT EXISTS tkategorie (
+  kKategorie int NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  kParent int NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS tkategoriesprache (
+  kKategorie int NOT NULL,
+  kSprache int NOT NULL,
+  cName varchar(255),
+  PRIMARY KEY (kKategorie, kSprache)
+);
+CREATE TABLE IF NOT EXISTS tkategoriesichtbarkeit (
+  kKategorie int NOT NULL,
+  kKundengruppe int NOT NULL,
+  PRIMARY KEY (kKategorie, kKundengruppe)
+);

@@ -67,7 +67,8 @@ namespace Draderel.Scheduler.Tasks
                     #region Setup
                     // Db Connector für Wawi auslesen
                     var wawi = new DatabaseConnector();
-                    var appCronUpdate = wawi.Get<Licence.ApplicationCron>(ac => ac.Id == 1).FirstOrDefault();
+                    wawi.Connect(new WawiLogin());
+                    var appCronUpdate = unicorn.Get<Licence.ApplicationCron>(ac => ac.Id == 1).FirstOrDefault();
 
                     var wawiShop = unicorn.Get<WawiShop>(wx => wx.ShopName == appSettings.WawiKonfigShop).FirstOrDefault();
 
@@ -322,6 +323,7 @@ namespace Draderel.Scheduler.Tasks
 
                     // Db Connector für Wawi auslesen
                     var wawi = new DatabaseConnector();
+                    wawi.Connect(new WawiLogin());
 
                     var wawiShop = unicorn.Get<WawiShop>(wx => wx.ShopName == appSettings.WawiKonfigShop).FirstOrDefault();
 

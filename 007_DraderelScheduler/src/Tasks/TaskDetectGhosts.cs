@@ -1,12 +1,12 @@
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Draderel.Common.Database;
+using Draderel.Common.Logging;
 using Draderel.Common.Database.Unicorn;
-using Draderel.Common.Database.Wawi;
 using Draderel.Interface;
 using Draderel.Interface.Exceptions;
-using Draderel.Marketplace;
 using Draderel.Scheduler.Executor;
 using Draderel.Utils;
 using Draderel.Wawi;
@@ -16,18 +16,66 @@ namespace Draderel.Scheduler.Tasks
     // ReSharper disable once ClassCanBeSealed.Global
     public class TaskDetectGhosts : Task
     {
+        public const string ArtikelFehlt = "Artikel nicht mehr in der Wawi";
+        public const string BildFehlt = "Bild nicht mehr in der Wawi";
+
+        /// <summary>
+        /// Checks every shop and deletes what no longer matches the wawi; returns how many records
+        /// were found.
+        /// </summary>
         protected override int DoWork()
         {
-            return 0;
+            var unicorn = new DatabaseConnector();
+            int found = 0;
+            foreach (UShop uShop in unicorn.Get<UShop>())
+            {
+                CheckResult result = CheckShop(unicorn, uShop);
+                found += result.ArtikelErrors.Count + result.ArtikelBildErrors.Count + result.UArtikelBildErrors.Count;
+                Log.Info("Shop {0}: {1} articles, {2} pictures checked, {3} ghosts", uShop.ShopId, result.ArtikelCount, result.ArtikelBildCount, result.ArtikelErrors.Count + result.ArtikelBildErrors.Count);
+                Delete(unicorn, uShop, result);
+            }
+            return found;
         }
 
+        /// <summary>
+        /// The shop's sync records whose wawi article is gone, and its pictures whose wawi picture
+        /// is gone.
+        /// </summary>
         public static CheckResult CheckShop(DatabaseConnector unicorn, UShop shop)
         {
-            return null;
+            var result = new CheckResult();
+            var wawi = new DatabaseConnector();
+            wawi.Connect(new WawiLogin());
+            var artikelIds = new HashSet<long>(wawi.Get<long>("SELECT [kArtikel] FROM [tArtikel]"));
+            var bildIds = new HashSet<long>(wawi.Get<long>("SELECT [kArtikelPict] FROM [tArtikelPict]"));
+            wawi.Disconnect();
+
+            foreach (UArtikel uArtikel in unicorn.Get<UArtikel>(x => x.Shop != null && x.Shop.ShopId == shop.ShopId))
+            {
+                result.ArtikelCount++;
+                if (!artikelIds.Contains(uArtikel.Id))
+                    result.SetError(new Artikel { WawiId = uArtikel.Id }, ArtikelFehlt);
+            }
+            foreach (ArtikelBild bild in unicorn.Get<ArtikelBild>(x => x.ShopId == shop.ShopId))
+            {
+                result.ArtikelBildCount++;
+                if (!bildIds.Contains(bild.Id))
+                    result.SetError(new Artikel { WawiId = bild.ArtikelId }, bild, BildFehlt);
+            }
+            return result;
         }
 
+        /// <summary>
+        /// Deletes the shop's records that the check found.
+        /// </summary>
         public static void Delete(DatabaseConnector unicorn, UShop shop, CheckResult result)
         {
+            foreach (Artikel artikel in result.ArtikelErrors.Keys)
+                unicorn.Execute("DELETE FROM [UArtikel] WHERE [Id] = @p0 AND [ShopNr] = @p1", artikel.WawiId, shop.ShopId);
+            foreach (Tuple<Artikel, ArtikelBild> bild in result.ArtikelBildErrors.Keys)
+                unicorn.Execute("DELETE FROM [ArtikelBild] WHERE [Id] = @p0", bild.Item2.Id);
+            foreach (Tuple<Artikel, UArtikel> uArtikel in result.UArtikelBildErrors.Keys)
+                unicorn.Execute("DELETE FROM [UArtikel] WHERE [Id] = @p0 AND [ShopNr] = @p1", uArtikel.Item2.Id, shop.ShopId);
         }
 
         /// <summary>

@@ -1,10 +1,12 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Security.Policy;
 using Draderel.Common.Database;
+using Draderel.Frontend.Addon;
 using Draderel.Common.Database.Unicorn;
 using Draderel.Common.Settings;
 using Draderel.Interface;
-using Draderel.Marketplace;
 using Draderel.Scheduler.Executor;
 using Draderel.Utils;
 using Draderel.Wawi;
@@ -33,19 +35,65 @@ namespace Draderel.Scheduler.Tasks
             this.useShopInsteadOfTrigger = useShopInsteadOfTrigger;
         }
 
+        /// <summary>
+        /// Takes this worker's share of the wawi articles (ids split by id and max) and gives every
+        /// one without a sync record in a shop a new one; returns how many were made.
+        /// </summary>
         protected override int DoWork()
         {
-            return 0;
+            lock (workerLock)
+            {
+                var unicorn = new DatabaseConnector();
+                var wawi = new DatabaseConnector();
+                wawi.Connect(new WawiLogin());
+                var split = new ModuloSplit(id, max);
+                List<long> artikelIds = wawi.Get<long>("SELECT [kArtikel] FROM [tArtikel] ORDER BY [kArtikel]").Where(split.Contains).ToList();
+                int created = 0;
+                foreach (UShop uShop in unicorn.Get<UShop>())
+                {
+                    if (useShopInsteadOfTrigger)
+                        created += CheckShops(wawi, unicorn, uShop, unicorn.Get<ShopSettings>(s => s.ShopId == uShop.ShopId).FirstOrDefault(), artikelIds);
+                    else
+                        created += Check(wawi, unicorn, uShop, artikelIds);
+                }
+                wawi.Disconnect();
+                return created;
+            }
         }
 
+        /// <summary>
+        /// A shop with settings checks only the articles the wawi assigns to it (tArtikelShop).
+        /// </summary>
         private int CheckShops(DatabaseConnector wawi, DatabaseConnector unicorn, UShop shop, ShopSettings shopSettings, IEnumerable<long> artikelIds)
         {
-            return 0;
+            if (shopSettings == null)
+                return 0;
+            var assigned = new HashSet<long>(wawi.Get<long>("SELECT [kArtikel] FROM [tArtikelShop] WHERE [kShop] = @p0", shop.ShopId));
+            return Check(wawi, unicorn, shop, artikelIds.Where(assigned.Contains));
         }
 
+        /// <summary>
+        /// Creates a sync record, flagged for sync, for each article the shop has none of.
+        /// </summary>
         private int Check(DatabaseConnector wawi, DatabaseConnector unicorn, UShop shop, IEnumerable<long> artikelIds)
         {
-            return 0;
+            var tracked = new HashSet<long>(unicorn.Get<UArtikel>(x => x.Shop != null && x.Shop.ShopId == shop.ShopId).Select(x => (long)x.Id));
+            WawiShop wawiShop = unicorn.Get<WawiShop>(x => x.ShopId == shop.ShopId).FirstOrDefault() ?? new WawiShop { ShopId = shop.ShopId };
+            int created = 0;
+            foreach (long artikelId in artikelIds.Where(i => !tracked.Contains(i)))
+            {
+                unicorn.Save(new UArtikel
+                {
+                    Id = (int)artikelId,
+                    SyncWait2UTime = DateTime.Now,
+                    Sync2Wawi = true,
+                    Sync2Wawi_Need = true,
+                    Sync2Wawi_Queued = true,
+                    Shop = wawiShop
+                });
+                created++;
+            }
+            return created;
         }
 
         /// <summary>

@@ -20,13 +20,23 @@ namespace Draderel.Scheduler.Tasks
             this.onCheckProcess = onCheckProcess;
         }
 
+        /// <summary>
+        /// The most memory the process may hold.
+        /// </summary>
+        private const long MaxWorkingSet = 1L << 30;
+
         protected override int DoWork()
         {
+            CheckProcess();
             return 0;
         }
 
+        /// <summary>
+        /// Tells onCheckProcess whether the process stays within its memory.
+        /// </summary>
         private void CheckProcess()
         {
+            onCheckProcess(Environment.WorkingSet < MaxWorkingSet);
         }
     }
 }

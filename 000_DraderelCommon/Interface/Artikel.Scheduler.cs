@@ -1,0 +1,7 @@
+namespace Draderel.Interface
+{
+    public partial class Artikel
+    {
+        public string Ean { get; set; }
+    }
+}
