@@ -148,14 +148,13 @@ namespace Backend.Tests
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             string python = File.Exists("/usr/bin/python3") ? "/usr/bin/python3" : "python3";
+            UShop shop = unicorn.Get<UShop>(s => s.ShopId == Shop).Single();
             Process ftp = Process.Start(new ProcessStartInfo(python, "-m pyftpdlib -i 127.0.0.1 -p " + port + " -w -d " + dir + " -u ean -P secret") { UseShellExecute = false, RedirectStandardError = true });
             try
             {
                 for (int i = 0; i < 50 && !Connectable(port); i++)
                     Thread.Sleep(100);
                 unicorn.Execute("UPDATE [ShopSettings] SET [EanFtpUrl] = @p0, [EanFtpUser] = 'ean', [EanFtpPassword] = 'secret' WHERE [ShopId] = @p1", "ftp://127.0.0.1:" + port + "/", Shop);
-                UShop shop = unicorn.Get<UShop>(s => s.ShopId == Shop).Single();
-                unicorn.Execute("DELETE FROM [TUnicornTaskWarteschlange] WHERE [ShopId] = @p0", shop.Id);
                 unicorn.Save(new TUnicornTaskWarteschlange { ShopId = shop.Id, TaskId = 0, Attribut = "" });
 
                 Assert.True(new TaskExecutor().Run(new TaskUploadEan()) >= 2);
@@ -170,6 +169,7 @@ namespace Backend.Tests
             {
                 ftp.Kill();
                 unicorn.Execute("UPDATE [ShopSettings] SET [EanFtpUrl] = NULL WHERE [ShopId] = @p0", Shop);
+                unicorn.Execute("DELETE FROM [TUnicornTaskWarteschlange] WHERE [ShopId] = @p0", shop.Id);
             }
         }
 
