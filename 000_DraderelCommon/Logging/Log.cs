@@ -25,6 +25,11 @@ namespace Draderel.Common.Logging
             Write("WARN", text, args);
         }
 
+        public static void Warning(Exception e)
+        {
+            Write("WARN", "{0}", new object[] { e });
+        }
+
         public static void Error(string text, params object[] args)
         {
             Write("ERROR", text, args);
