@@ -265,7 +265,8 @@ namespace Backend.Tests
             var info = new ProcessStartInfo(Path.Combine(UnicornEnvironment.EnvironmentPath, "DraderelBackupManager.exe"), "backup \"" + dir + "\" \"" + Path.Combine(dir, "missing") + "\"")
             {
                 UseShellExecute = false,
-                RedirectStandardOutput = true
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
             };
             info.EnvironmentVariables["RAYGUN_REPORT_DIR"] = reports;
             using (Process process = Process.Start(info))
