@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using Draderel.Common.Logging;
 
 namespace Draderel.Common.Utils
@@ -21,9 +22,9 @@ namespace Draderel.Common.Utils
             {
                 try
                 {
-                    if (process.ProcessName.Equals(name, StringComparison.OrdinalIgnoreCase) && (except == null || !except.Contains(process.Id)))
+                    if (ProgramName(process).Equals(name, StringComparison.OrdinalIgnoreCase) && (except == null || !except.Contains(process.Id)))
                     {
-                        Log.Info("Kill process {0} ({1})", process.ProcessName, process.Id);
+                        Log.Info("Kill process {0} ({1})", name, process.Id);
                         process.Kill();
                     }
                 }
@@ -32,6 +33,26 @@ namespace Draderel.Common.Utils
                     Log.Warning("Process {0} could not be killed: {1}", name, e.Message);
                 }
             }
+        }
+
+        /// <summary>
+        /// Under Mono a managed program's process is named after mono; its program is then the
+        /// first .exe of its command line.
+        /// </summary>
+        private static string ProgramName(Process process)
+        {
+            string cmdline = "/proc/" + process.Id + "/cmdline";
+            if (process.ProcessName.StartsWith("mono", StringComparison.Ordinal) && File.Exists(cmdline))
+            {
+                foreach (string arg in File.ReadAllText(cmdline).Split('\0'))
+                {
+                    if (arg.EndsWith(".exe", StringComparison.OrdinalIgnoreCase))
+                    {
+                        return Path.GetFileNameWithoutExtension(arg);
+                    }
+                }
+            }
+            return process.ProcessName;
         }
     }
 }
