@@ -13,6 +13,7 @@ namespace Backend.Examples
             {
                 case "utils": UtilsExample.Run(); return 0;
                 case "licence": LicenceExample.Run(); return 0;
+                case "ricardo": RicardoExample.Run(args); return 0;
                 default:
                     Console.WriteLine("usage: Backend.Examples.exe utils");
                     return 1;
