@@ -3,31 +3,21 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using Draderel.Application.Article;
-using Draderel.Application.Mailing;
-using Draderel.Application.Order;
-using Draderel.Application.Order.Invoice;
-using Draderel.Application.TradingPartner;
+using Newtonsoft.Json.Linq;
 using Draderel.Common;
 using Draderel.Common.Database;
-using Draderel.Common.Database.Query;
 using Draderel.Common.Service.Globals;
-using Draderel.Common.Service.Waiting;
 using Draderel.Common.Settings;
 using Draderel.Common.Settings.Access;
 using Draderel.Common.Settings.Shops;
 using Draderel.Interface;
-using Draderel.Interface.Article;
 using Draderel.Interface.Exceptions;
-using Draderel.Interface.Globals;
 using Draderel.Marketplace.Abstract;
-using Draderel.Marketplace.Amazon.Entities;
 using Draderel.Utils;
 using Kategorie = Draderel.Interface.Kategorie;
-using static Draderel.Application.Mailing.Mail;
 
 namespace Draderel.Marketplace.Idealo {
-	public class IdealoConnector : BatchMarketplaceConnector {
+	public partial class IdealoConnector : BatchMarketplaceConnector {
 		private bool DEBUG;
 
 		private string version;
@@ -193,34 +183,84 @@ namespace Draderel.Marketplace.Idealo {
 		}
 
 		private static bool Handle(ApiRequest.ApiResponse response) {
-			return true;
+			return Handle(response, null);
 		}
 
 		private static bool Handle(ApiRequest.ApiResponse response, Action<List<ItemError>> onError) {
-			return true;
+			return Handle(response, onError, null);
 		}
 
 		private static bool Handle(ApiRequest.ApiResponse response, Action<List<ItemError>> onError, Action success) {
-			return true;
+			return Handle(response, onError, success, null);
 		}
 
+		// A good answer calls success. A failed one becomes ItemErrors: those that handle takes
+		// care of (returns true for) are dropped, the others go to onError.
 		private static bool Handle(ApiRequest.ApiResponse response, Action<List<ItemError>> onError, Action success, Func<ItemError, bool> handle) {
-			return true;
+			if(response.Success) {
+				success?.Invoke();
+				return true;
+			}
+			List<ItemError> errors = response.Errors.Where(error => handle == null || !handle(error)).ToList();
+			if(errors.Count > 0) {
+				onError?.Invoke(errors);
+			}
+			return false;
 		}
 
 		private static void Handle<T>(ApiRequest.ApiResponse<T> response, Action<List<ItemError>> onError, Action<T> success) {
+			Handle(response, onError, success, null);
 		}
 
+		// A good answer is read into T.
 		private static bool Handle<T>(ApiRequest.ApiResponse<T> response, Action<List<ItemError>> onError, Action<T> success, Func<ItemError, bool> handle) {
-			return true;
+			return Handle(response, onError, () => success(JsonConvert.DeserializeObject<T>(Unwrap(response.Content))), handle);
 		}
 
+		// The interface wraps each answer as {"data": ...}: the content of data, a text as it is.
 		private static string Unwrap(string json) {
-			return json;
+			JToken data = json.HasContent() ? (JToken.Parse(json) as JObject)?["data"] : null;
+			if(data == null) {
+				return json;
+			}
+			return data.Type == JTokenType.String ? (string)data : data.ToString(Formatting.None);
 		}
 
 		private Bestellung cpb(IdealoOrder order) {
-			return null;
+			return new Bestellung {
+				ShopId = order.idealoOrderId,
+				Bestelldatum = order.created,
+				Send = order.status == "SHIPPED",
+				Canceled = order.status == "CANCELLED",
+				Rechnungsanschrift = ToAnschrift(order.billingAddress, order.customer),
+				Lieferanschrift = ToAnschrift(order.shippingAddress, order.customer),
+				Positionen = (order.lineItems ?? new List<IdealoLineItem>()).Select(item => new BestellPosition { ArtikelNummer = item.sku, Name = item.title, Anzahl = item.quantity, Preis = item.price }).ToList(),
+				Summe = order.grossPrice,
+				Zahlungsart = order.payment?.PaymentMethod,
+				TransaktionsId = order.payment?.TransactionId,
+				Versandart = order.fulfillment?.Type,
+				Versanddienstleister = order.fulfillment?.Carrier,
+				TrackingNummer = order.fulfillment?.TransactionCode,
+				Versandkosten = order.fulfillment?.FulfillmentOptions?.Sum(option => option.Price) ?? 0,
+			};
+		}
+
+		private static Anschrift ToAnschrift(IdealoAddress address, IdealoCustomer customer) {
+			return address == null ? null : new Anschrift {
+				Anrede = address.salutation,
+				Vorname = address.firstName,
+				Nachname = address.lastName,
+				Firma = address.company,
+				Email = customer?.email,
+				Telefon = customer?.phone,
+				Adresse = new Adresse {
+					Straße = address.addressLine1,
+					Anmerkung = address.addressLine2,
+					PLZ = address.postalCode,
+					Ort = address.city,
+					Land = Land.GetLand(address.countryCode),
+				},
+			};
 		}
 	}
 }
