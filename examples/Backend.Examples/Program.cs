@@ -12,8 +12,9 @@ namespace Backend.Examples
             switch (args.Length > 0 ? args[0] : "")
             {
                 case "utils": UtilsExample.Run(); return 0;
+                case "idealo": IdealoExample.Run(); return 0;
                 default:
-                    Console.WriteLine("usage: Backend.Examples.exe utils");
+                    Console.WriteLine("usage: Backend.Examples.exe utils|idealo");
                     return 1;
             }
         }
