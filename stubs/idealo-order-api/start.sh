@@ -3,6 +3,7 @@
 # api.staging.idealo.com to 127.0.0.1 in /etc/hosts, makes a self-signed certificate for both,
 # trusts it for Mono (cert-sync --user), builds the stand-in and starts it (files in ${IDEALO_DIR:-/tmp/idealo-order-api}).
 set -e
+command -v openssl >/dev/null && command -v curl >/dev/null || apt-get install -y -qq openssl curl >/dev/null
 here=$(cd "$(dirname "$0")" && pwd)
 dir=${IDEALO_DIR:-/tmp/idealo-order-api}
 answers() { [ "$(curl -s -o /dev/null -w '%{http_code}' --cacert "$dir/cert.pem" https://api.idealo.com/order/changed)" = 401 ]; }
