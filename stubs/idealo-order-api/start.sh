@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Starts (or reuses) the idealo order interface stand-in on 127.0.0.1:443: maps api.idealo.com and
 # api.staging.idealo.com to 127.0.0.1 in /etc/hosts, makes a self-signed certificate for both,
+# (its own name each time: cert-sync keeps a certificate whose name is known and skips a new one),
 # trusts it for Mono (cert-sync --user), builds the stand-in and starts it (files in ${IDEALO_DIR:-/tmp/idealo-order-api}).
 set -e
 command -v openssl >/dev/null && command -v curl >/dev/null || apt-get install -y -qq openssl curl >/dev/null
@@ -15,7 +16,7 @@ if [ -f "$dir/cert.pem" ] && answers; then
   exit 0
 fi
 mkdir -p "$dir"
-openssl req -x509 -newkey rsa:2048 -nodes -days 30 -subj "/CN=api.idealo.com" \
+openssl req -x509 -newkey rsa:2048 -nodes -days 30 -subj "/CN=api.idealo.com/O=idealo order stand-in $(date +%s%N)" \
   -addext "subjectAltName=DNS:api.idealo.com,DNS:api.staging.idealo.com" \
   -keyout "$dir/key.pem" -out "$dir/cert.pem" 2>/dev/null
 cert-sync --user "$dir/cert.pem" >/dev/null
