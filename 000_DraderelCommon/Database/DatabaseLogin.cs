@@ -8,7 +8,7 @@ namespace Draderel.Common.Database
     /// (RegistryAccess): Server, Port, User, Password and the database names UnicornDatabase,
     /// LicenceDatabase and WawiDatabase.
     /// </summary>
-    public class DatabaseLogin
+    public partial class DatabaseLogin
     {
         public string Server { get; set; }
         public int Port { get; set; }

@@ -35,6 +35,16 @@ namespace Draderel.Common.Logging
             Write("ERROR", "{0}", new object[] { e });
         }
 
+        public static void Warning(Exception e)
+        {
+            Write("WARN", "{0}", new object[] { e });
+        }
+
+        public static void Verbose(Exception e)
+        {
+            Write("VERBOSE", "{0}", new object[] { e });
+        }
+
         public static void Verbose(string text, params object[] args)
         {
             Write("VERBOSE", text, args);

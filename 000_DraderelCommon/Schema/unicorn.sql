@@ -22,3 +22,22 @@ CREATE TABLE IF NOT EXISTS ShopSettings (
   Id int NOT NULL AUTO_INCREMENT PRIMARY KEY,
   ShopId int NOT NULL DEFAULT 0
 );
+ALTER TABLE ShopSettings ADD COLUMN IF NOT EXISTS JtlAccess text;
+ALTER TABLE ShopSettings ADD COLUMN IF NOT EXISTS LogisticanAllowedLogistiker text;
+ALTER TABLE ShopSettings ADD COLUMN IF NOT EXISTS LogisticanParcel text;
+ALTER TABLE ShopSettings ADD COLUMN IF NOT EXISTS LogisticanConsiderWorkstation tinyint(1) NOT NULL DEFAULT 0;
+ALTER TABLE ShopSettings ADD COLUMN IF NOT EXISTS LogisticanShowWeight tinyint(1) NOT NULL DEFAULT 0;
+ALTER TABLE ShopSettings ADD COLUMN IF NOT EXISTS LogisticanClearWeight tinyint(1) NOT NULL DEFAULT 0;
+ALTER TABLE ShopSettings ADD COLUMN IF NOT EXISTS LogisticanSetWeightMinimum100Gramm tinyint(1) NOT NULL DEFAULT 0;
+ALTER TABLE ShopSettings ADD COLUMN IF NOT EXISTS LogisticanUseDefaultPrinter tinyint(1) NOT NULL DEFAULT 1;
+ALTER TABLE ShopSettings ADD COLUMN IF NOT EXISTS LogisticanPickup int NOT NULL DEFAULT 0;
+ALTER TABLE ShopSettings ADD COLUMN IF NOT EXISTS LogisticanPickupNextMonday tinyint(1) NOT NULL DEFAULT 0;
+ALTER TABLE ShopSettings ADD COLUMN IF NOT EXISTS LogisticanPickupNextTuesday tinyint(1) NOT NULL DEFAULT 0;
+ALTER TABLE ShopSettings ADD COLUMN IF NOT EXISTS LogisticanPickupNextWednesday tinyint(1) NOT NULL DEFAULT 0;
+ALTER TABLE ShopSettings ADD COLUMN IF NOT EXISTS LogisticanPickupNextThursday tinyint(1) NOT NULL DEFAULT 0;
+ALTER TABLE ShopSettings ADD COLUMN IF NOT EXISTS LogisticanPickupNextFriday tinyint(1) NOT NULL DEFAULT 0;
+ALTER TABLE ShopSettings ADD COLUMN IF NOT EXISTS LogisticanPickupNextSaturday tinyint(1) NOT NULL DEFAULT 0;
+CREATE TABLE IF NOT EXISTS Sex (
+  Vorname varchar(100) NOT NULL PRIMARY KEY,
+  Geschlecht int NOT NULL DEFAULT 0
+);

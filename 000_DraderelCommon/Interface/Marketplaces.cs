@@ -1,0 +1,41 @@
+namespace Draderel.Interface
+{
+    public enum Marketplaces
+    {
+        Daemon,
+        Magento1,
+        Innodigital,
+        Bonanza,
+        Versandkostenkalkulator,
+        Sansego,
+        MetaSystemDe,
+        Real,
+        FaceBook,
+        VkNet,
+        Univera,
+        Alza,
+        Czc,
+        Pazaruvaj,
+        SaloonCountry,
+        Xxxlutz,
+        BergHoff,
+        ERebotar,
+        InterspacePro,
+        Idealo,
+        Shopify,
+        Openart,
+        OpencartDirektubertragung,
+        Globus,
+        Riesling,
+        Oppein,
+        Conrad,
+        Alternate,
+        Lager,
+        Versandkostenabfrage,
+        ShopIntegrationInterface,
+        Leaderwine,
+        Otto,
+        Shopware5,
+        Logistican
+    }
+}
