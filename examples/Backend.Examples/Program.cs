@@ -12,6 +12,7 @@ namespace Backend.Examples
             switch (args.Length > 0 ? args[0] : "")
             {
                 case "utils": UtilsExample.Run(); return 0;
+                case "logistican": LogisticanExample.Run(args.Length > 1 ? args[1] : "plain"); return 0;
                 default:
                     Console.WriteLine("usage: Backend.Examples.exe utils");
                     return 1;

@@ -78,16 +78,16 @@ namespace Draderel.Logistican.Forms.Logistican
             var ok = new Button { Text = "OK", DialogResult = DialogResult.OK };
             var cancel = new Button { Text = "Abbrechen", DialogResult = DialogResult.Cancel };
             ok.Click += (s, e) => Complete();
-            cancel.Click += (s, e) => labelInfo.Aborted = true;
+            cancel.Click += (s, e) => this.labelInfo.Aborted = true;
             AcceptButton = ok;
             CancelButton = cancel;
             panel.Controls.Add(Row(ok, cancel));
             Controls.Add(panel);
 
             FormClosed += (s, e) => {
-                if (!labelInfo.WizardCompleted)
+                if (!this.labelInfo.WizardCompleted)
                 {
-                    labelInfo.Aborted = true;
+                    this.labelInfo.Aborted = true;
                 }
             };
         }
