@@ -1400,7 +1400,7 @@ namespace Draderel.Logistican {
                               this.wawi.Insert(versandPos);
                            }
                            else {
-                              this.wawi.Update(versandPos);
+                              this.wawi.Update(versandPos).Execute();
                            }
                         }
                         catch (Exception ex) {
