@@ -550,8 +550,7 @@ namespace Draderel.Logistican {
 
             // When enabled, the shipment must be listed in the wawi address export file as the
             // customer number or "_A" plus the delivery note number. On old databases, the WMS
-            // export file is accepted too. Lines are compared with a trailing "\r" because
-            // ReadLine only splits at "\n" inside "\r\n" here.
+            // export file is accepted too. Lines are compared whole: ReadLine drops the "\r\n".
             if (this.shopSettings.LogisticanConsiderWorkstation) {
                bool onWorkstation = false;
 
@@ -560,7 +559,7 @@ namespace Draderel.Logistican {
                      using (StringReader reader = new StringReader(File.ReadAllText(TAdressExportVorlage.WawiExportPfad))) {
                         string line;
                         while ((line = reader.ReadLine()) != null) {
-                           if (line.Equals(kundenNr + "\r") || line.Equals("_A" + tLieferschein.LieferscheinNr + "\r")) {
+                           if (line.Equals(kundenNr) || line.Equals("_A" + tLieferschein.LieferscheinNr)) {
                               onWorkstation = true;
                               break;
                            }
@@ -1513,10 +1512,11 @@ namespace Draderel.Logistican {
                                  
                                  // Entries are removed the same way they were matched in the
                                  // workstation check: the customer number or "_A" plus the
-                                 // delivery note number, each followed by "\r". The regex then
-                                 // drops blank lines and any remaining carriage returns.
-                                 line = line.Trim().Replace(kundenNr + "\r", string.Empty);
-                                 line = line.Trim().Replace("_A" + tLieferschein.LieferscheinNr + "\r", string.Empty);
+                                 // delivery note number, each followed by "\r" (put back after
+                                 // the last line, which Trim cut). The regex then drops blank
+                                 // lines and any remaining carriage returns.
+                                 line = (line.Trim() + "\r").Replace(kundenNr + "\r", string.Empty);
+                                 line = (line.Trim() + "\r").Replace("_A" + tLieferschein.LieferscheinNr + "\r", string.Empty);
 
                                  line = Regex.Replace(line, @"^\s*$\n|\r", string.Empty, RegexOptions.Multiline);
 
