@@ -13,8 +13,9 @@ namespace Backend.Examples
             {
                 case "utils": UtilsExample.Run(); return 0;
                 case "idealo": IdealoExample.Run(); return 0;
+                case "logistican": LogisticanExample.Run(args.Length > 1 ? args[1] : "plain"); return 0;
                 default:
-                    Console.WriteLine("usage: Backend.Examples.exe utils|idealo");
+                    Console.WriteLine("usage: Backend.Examples.exe utils|idealo|logistican");
                     return 1;
             }
         }
