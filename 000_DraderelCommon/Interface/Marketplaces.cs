@@ -35,6 +35,7 @@ namespace Draderel.Interface
         ShopIntegrationInterface,
         Leaderwine,
         Otto,
-        Shopware5
+        Shopware5,
+        Logistican
     }
 }

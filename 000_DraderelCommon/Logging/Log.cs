@@ -40,6 +40,11 @@ namespace Draderel.Common.Logging
             Write("ERROR", "{0}", new object[] { e });
         }
 
+        public static void Verbose(Exception e)
+        {
+            Write("VERBOSE", "{0}", new object[] { e });
+        }
+
         public static void Verbose(string text, params object[] args)
         {
             Write("VERBOSE", text, args);

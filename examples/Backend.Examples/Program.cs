@@ -14,8 +14,10 @@ namespace Backend.Examples
                 case "utils": UtilsExample.Run(); return 0;
                 case "licence": LicenceExample.Run(); return 0;
                 case "ricardo": RicardoExample.Run(args); return 0;
+                case "idealo": IdealoExample.Run(); return 0;
+                case "logistican": LogisticanExample.Run(args.Length > 1 ? args[1] : "plain"); return 0;
                 default:
-                    Console.WriteLine("usage: Backend.Examples.exe utils");
+                    Console.WriteLine("usage: Backend.Examples.exe utils|licence|ricardo|idealo|logistican");
                     return 1;
             }
         }
