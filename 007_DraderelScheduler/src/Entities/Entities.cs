@@ -46,15 +46,6 @@ namespace Draderel.Common.Database.Other
 namespace Draderel.Interface
 {
     /// <summary>
-    /// A category the unicorn database holds (table Kategorie).
-    /// </summary>
-    public class Kategorie
-    {
-        public int Id { get; set; }
-        public string Name { get; set; }
-    }
-
-    /// <summary>
     /// A picture a shop holds of an article: a row of the unicorn table ArtikelBild; Id is the wawi
     /// picture (tArtikelPict.kArtikelPict).
     /// </summary>
