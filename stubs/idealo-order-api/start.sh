@@ -21,7 +21,7 @@ openssl req -x509 -newkey rsa:2048 -nodes -days 30 -subj "/CN=api.idealo.com/O=i
   -keyout "$dir/key.pem" -out "$dir/cert.pem" 2>/dev/null
 cert-sync --user "$dir/cert.pem" >/dev/null
 dotnet build "$here/IdealoOrderApi.csproj" -c Release -o "$dir/bin" -v q -nologo >"$dir/build.log" 2>&1 || { cat "$dir/build.log"; exit 1; }
-(cd "$dir" && nohup dotnet bin/IdealoOrderApi.dll "$dir" >"$dir/server.log" 2>&1 &)
+(cd "$dir"; nohup dotnet bin/IdealoOrderApi.dll "$dir" </dev/null >"$dir/server.log" 2>&1 &)
 for i in $(seq 1 60); do
   answers && { echo "idealo order interface stand-in on https://api.idealo.com/ (127.0.0.1:443)"; exit 0; }
   sleep 0.5
