@@ -7,7 +7,6 @@ namespace Draderel.Interface
 
     public enum Status
     {
-        Offen,
         Versendet
     }
 

@@ -119,10 +119,12 @@ namespace Backend.Tests
         [Fact]
         public void DoWorkWithoutDialogStoresLabelShipmentPositionsAndOrder()
         {
-            Run(out List<ItemError> errors, out bool success);
+            Carrier carrier = Run(out List<ItemError> errors, out bool success);
 
             Assert.Null(errors);
             Assert.True(success);
+            Assert.Equal("Heidestraße", carrier.Sent.Lieferanschrift.Adresse.Straße);
+            Assert.Equal("17", carrier.Sent.Lieferanschrift.Adresse.Hausnummer);
             TVersand versand = Versand();
             Assert.Equal("TRACK" + Id, versand.IdentCode);
             Assert.Equal(800, versand.Gewicht);

@@ -10,10 +10,15 @@ namespace Backend.Tests
         public static void Use()
         {
             RegistryAccess registry = RegistryAccess.Get(UnicornInstance.InstanceName, true);
-            registry["Server"] = "127.0.0.1";
-            registry["Port"] = "3307";
-            registry["User"] = "backend";
-            registry["Password"] = "backend";
+            // Written only when they differ: under Mono a key opened right after a write may read
+            // the values from before it, so rewriting them on every test made readers miss Port.
+            foreach (var value in new[] { new[] { "Server", "127.0.0.1" }, new[] { "Port", "3307" }, new[] { "User", "backend" }, new[] { "Password", "backend" } })
+            {
+                if (registry[value[0]] != value[1])
+                {
+                    registry[value[0]] = value[1];
+                }
+            }
         }
     }
 }

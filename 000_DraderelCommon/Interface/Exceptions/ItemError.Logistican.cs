@@ -22,11 +22,6 @@ namespace Draderel.Interface.Exceptions
             return new List<ItemError> { this };
         }
 
-        public override string ToString()
-        {
-            return Message;
-        }
-
         /// <summary>
         /// The errors of the label flow (part 005).
         /// </summary>
