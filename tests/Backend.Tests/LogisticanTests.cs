@@ -192,6 +192,23 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void NextWorkdayNeverPicksTodaySoOnlyTodaysWeekdayBooksNoPickup()
+        {
+            DayOfWeek today = DateTime.Today.DayOfWeek;
+            settings.LogisticanPickup = ShopSettings.LogisticanPickupEnum.NextWorkday;
+            settings.LogisticanPickupNextMonday = today == DayOfWeek.Monday;
+            settings.LogisticanPickupNextTuesday = today == DayOfWeek.Tuesday;
+            settings.LogisticanPickupNextWednesday = today == DayOfWeek.Wednesday;
+            settings.LogisticanPickupNextThursday = today == DayOfWeek.Thursday;
+            settings.LogisticanPickupNextFriday = today == DayOfWeek.Friday;
+            settings.LogisticanPickupNextSaturday = today == DayOfWeek.Saturday;
+            Carrier carrier = Run(out _, out bool success);
+            Assert.True(success);
+            Assert.True(carrier.pickupDate < DateTime.Today);
+            Assert.True(DateTime.Now - Versand().Versendet.Value < TimeSpan.FromMinutes(1));
+        }
+
+        [Fact]
         public void WeightWithoutDialogFallsBackToArticleWeightAndRoundsUp()
         {
             versandart.ZusatzGewicht = 0.2m;
