@@ -36,7 +36,10 @@ namespace Draderel.Common.Database
                     Port = (uint)Port,
                     UserID = User,
                     Password = Password,
-                    AllowUserVariables = true
+                    AllowUserVariables = true,
+                    // No ambient transaction is joined: a thread left with a finished TransactionScope
+                    // (in-process WCF under Mono) would otherwise fail every Open.
+                    AutoEnlist = false
                 };
                 if (Database != null)
                 {

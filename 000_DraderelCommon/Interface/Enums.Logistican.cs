@@ -46,6 +46,25 @@ namespace Draderel.Interface
         UPS,
         FedEx,
         TNT,
-        GO
+        GO,
+        // The carriers of the idealo order interface (part 006), named as IdealoConnector names them.
+        imex,
+        gls,
+        dhl,
+        versandpartner24,
+        andereDHL,
+        andere,
+        dpd,
+        trans_o_flex,
+        go_express,
+        continental_package_direct,
+        fedex,
+        abholung,
+        des,
+        logistix,
+        ups_SCS,
+        inter_connect,
+        medello_bike_logistic,
+        raben
     }
 }

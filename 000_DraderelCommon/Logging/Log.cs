@@ -25,6 +25,11 @@ namespace Draderel.Common.Logging
             Write("WARN", text, args);
         }
 
+        public static void Warning(Exception e)
+        {
+            Write("WARN", "{0}", new object[] { e });
+        }
+
         public static void Error(string text, params object[] args)
         {
             Write("ERROR", text, args);
@@ -33,11 +38,6 @@ namespace Draderel.Common.Logging
         public static void Error(Exception e)
         {
             Write("ERROR", "{0}", new object[] { e });
-        }
-
-        public static void Warning(Exception e)
-        {
-            Write("WARN", "{0}", new object[] { e });
         }
 
         public static void Verbose(Exception e)
