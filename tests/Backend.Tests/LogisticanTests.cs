@@ -119,10 +119,12 @@ namespace Backend.Tests
         [Fact]
         public void DoWorkWithoutDialogStoresLabelShipmentPositionsAndOrder()
         {
-            Run(out List<ItemError> errors, out bool success);
+            Carrier carrier = Run(out List<ItemError> errors, out bool success);
 
             Assert.Null(errors);
             Assert.True(success);
+            Assert.Equal("Heidestraße", carrier.Sent.Lieferanschrift.Adresse.Straße);
+            Assert.Equal("17", carrier.Sent.Lieferanschrift.Adresse.Hausnummer);
             TVersand versand = Versand();
             Assert.Equal("TRACK" + Id, versand.IdentCode);
             Assert.Equal(800, versand.Gewicht);
@@ -187,6 +189,23 @@ namespace Backend.Tests
             Carrier carrier = Run(out _, out _);
             Assert.Equal(DateTime.Today, carrier.pickupDate);
             Assert.Equal(DateTime.Today, Versand().Versendet);
+        }
+
+        [Fact]
+        public void NextWorkdayNeverPicksTodaySoOnlyTodaysWeekdayBooksNoPickup()
+        {
+            DayOfWeek today = DateTime.Today.DayOfWeek;
+            settings.LogisticanPickup = ShopSettings.LogisticanPickupEnum.NextWorkday;
+            settings.LogisticanPickupNextMonday = today == DayOfWeek.Monday;
+            settings.LogisticanPickupNextTuesday = today == DayOfWeek.Tuesday;
+            settings.LogisticanPickupNextWednesday = today == DayOfWeek.Wednesday;
+            settings.LogisticanPickupNextThursday = today == DayOfWeek.Thursday;
+            settings.LogisticanPickupNextFriday = today == DayOfWeek.Friday;
+            settings.LogisticanPickupNextSaturday = today == DayOfWeek.Saturday;
+            Carrier carrier = Run(out _, out bool success);
+            Assert.True(success);
+            Assert.True(carrier.pickupDate < DateTime.Today);
+            Assert.True(DateTime.Now - Versand().Versendet.Value < TimeSpan.FromMinutes(1));
         }
 
         [Fact]
