@@ -1,21 +1,9 @@
-using System.ComponentModel.DataAnnotations;
-using System.ComponentModel.DataAnnotations.Schema;
-
 namespace Draderel.Wawi.JTL.NewTable
 {
     /// <summary>
-    /// A position of an order (new layout). A row of the wawi table tBestellPos.
+    /// A position of an order (new layout). The same row of tBestellPos as the old layout's.
     /// </summary>
-    [Table("tBestellPos")]
-    public partial class TBestellpos
+    public partial class TBestellpos : Table.TBestellpos
     {
-        [Key] [Column("kBestellPos")] public int Id { get; set; }
-        [Column("tArtikel_kArtikel")] public int Artikel_kArtikel { get; set; }
-        [Column("fVKNetto")] public decimal VKNetto { get; set; }
-
-        public static class Columns
-        {
-            public const string Id = "kBestellPos";
-        }
     }
 }

@@ -1,23 +1,9 @@
-using System.ComponentModel.DataAnnotations;
-using System.ComponentModel.DataAnnotations.Schema;
-
 namespace Draderel.Wawi.JTL.NewTable
 {
     /// <summary>
-    /// A position of a delivery note (new layout). A row of the wawi table tLieferscheinPos.
+    /// A position of a delivery note (new layout). The same row of tLieferscheinPos as the old layout's.
     /// </summary>
-    [Table("tLieferscheinPos")]
-    public partial class TLieferscheinPos
+    public partial class TLieferscheinPos : Table.TLieferscheinPos
     {
-        [Key] [Column("kLieferscheinPos")] public int Id { get; set; }
-        [Column("kLieferschein")] public int Lieferschein { get; set; }
-        [Column("kBestellPos")] public int BestellPos { get; set; }
-        [Column("fAnzahl")] public decimal Anzahl { get; set; }
-
-        public static class Columns
-        {
-            public const string Id = "kLieferscheinPos";
-            public const string LieferscheinId = "kLieferschein";
-        }
     }
 }

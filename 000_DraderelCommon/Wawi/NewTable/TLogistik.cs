@@ -1,20 +1,9 @@
-using System.ComponentModel.DataAnnotations;
-using System.ComponentModel.DataAnnotations.Schema;
-
 namespace Draderel.Wawi.JTL.NewTable
 {
     /// <summary>
-    /// A carrier (new layout). A row of the wawi table tLogistik.
+    /// A carrier (new layout). The same row of tLogistik as the old layout's.
     /// </summary>
-    [Table("tLogistik")]
-    public partial class TLogistik
+    public partial class TLogistik : Table.TLogistik
     {
-        [Key] [Column("kLogistik")] public int Id { get; set; }
-        [Column("cName")] public string Name { get; set; }
-
-        public static class Columns
-        {
-            public const string Id = "kLogistik";
-        }
     }
 }

@@ -1,23 +1,9 @@
-using System.ComponentModel.DataAnnotations;
-using System.ComponentModel.DataAnnotations.Schema;
-
 namespace Draderel.Wawi.JTL.NewTable
 {
     /// <summary>
-    /// A shipping method (new layout). A row of the wawi table tVersandArt.
+    /// A shipping method (new layout). The same row of tVersandArt as the old layout's.
     /// </summary>
-    [Table("tVersandArt")]
-    public partial class TVersandart
+    public partial class TVersandart : Table.TVersandart
     {
-        [Key] [Column("kVersandArt")] public int Id { get; set; }
-        [Column("cName")] public string Name { get; set; }
-        [Column("nVerwiegePflicht")] public bool VerwiegePflicht { get; set; }
-        [Column("nExpress")] public bool Express { get; set; }
-        [Column("fZusatzGewicht")] public decimal ZusatzGewicht { get; set; }
-
-        public static class Columns
-        {
-            public const string Id = "kVersandArt";
-        }
     }
 }

@@ -1,20 +1,9 @@
-using System.ComponentModel.DataAnnotations;
-using System.ComponentModel.DataAnnotations.Schema;
-
 namespace Draderel.Wawi.JTL.NewTable
 {
     /// <summary>
-    /// A payment method (new layout). A row of the wawi table tZahlungsart.
+    /// A payment method (new layout). The same row of tZahlungsart as the old layout's.
     /// </summary>
-    [Table("tZahlungsart")]
-    public partial class TZahlungsart
+    public partial class TZahlungsart : Table.TZahlungsart
     {
-        [Key] [Column("kZahlungsart")] public int Id { get; set; }
-        [Column("cName")] public string Name { get; set; }
-
-        public static class Columns
-        {
-            public const string Id = "kZahlungsart";
-        }
     }
 }
