@@ -86,6 +86,7 @@ CREATE TABLE IF NOT EXISTS TUnicornTaskWarteschlange (
   ShopId int NOT NULL DEFAULT 0,
   TaskId int NOT NULL DEFAULT 0,
   Attribut text
+);
 ALTER TABLE ShopSettings ADD COLUMN IF NOT EXISTS JtlAccess text;
 ALTER TABLE ShopSettings ADD COLUMN IF NOT EXISTS LogisticanAllowedLogistiker text;
 ALTER TABLE ShopSettings ADD COLUMN IF NOT EXISTS LogisticanParcel text;
