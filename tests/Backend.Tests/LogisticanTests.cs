@@ -15,7 +15,7 @@ using NewTable = Draderel.Wawi.JTL.NewTable;
 
 namespace Backend.Tests
 {
-    public class LogisticanTests
+    public class LogisticanTests : IDisposable
     {
         private const int Id = 9101;
 
@@ -57,6 +57,7 @@ namespace Backend.Tests
         private readonly NewTable.TBestellungEckDaten eckDaten = new NewTable.TBestellungEckDaten { BestellungId = Id, Wert = 20m, Zahlung = 0m, Waehrung = "EUR" };
         private string version = "1.5.48.0";
         private decimal anzahl = 2;
+        private readonly List<KeyValuePair<DatabaseConnector, object>> rows = new List<KeyValuePair<DatabaseConnector, object>>();
 
         public LogisticanTests()
         {
@@ -72,34 +73,65 @@ namespace Backend.Tests
             };
         }
 
-        private Carrier Run(out List<ItemError> errors, out bool success, params TVersandPos[] positions)
+        /// <summary>
+        /// Writes the shop, its settings and the shipment's wawi rows afresh (Dispose removes them).
+        /// </summary>
+        private void Prepare(params TVersandPos[] positions)
         {
             unicorn.Execute("DELETE FROM [ULabel] WHERE [VersandId] = @p0", Id);
             unicorn.Execute("DELETE FROM [UBestellung] WHERE [BestellNr] = @p0", Id);
             unicorn.Execute("DELETE FROM [ShopSettings] WHERE [ShopId] = @p0", Id);
-            unicorn.Save(shop);
-            unicorn.Save(settings);
+            Save(unicorn, shop, settings);
             wawi.Execute("DELETE FROM [tVersandPos] WHERE [kVersand] = @p0", Id);
             wawi.Execute("DELETE FROM [tVersion]");
-            wawi.Save(new TVersion { Version = version });
+            Save(wawi, new TVersion { Version = version });
             wawi.Execute("DELETE FROM [tWaehrung] WHERE [cStandard] = @p0", "Y");
-            wawi.Save(new TWaehrung { Id = Id, EAMapping = "EUR", Standard = "Y" });
-            wawi.Save(new NewTable.TLogistik { Id = Id, Name = "DHL" });
-            wawi.Save(versandart);
-            wawi.Save(new NewTable.TZahlungsart { Id = Id, Name = "Rechnung" });
-            wawi.Save(new NewTable.TLieferadresse { Id = Id, Vorname = "Erika", Name = "Muster", Strasse = "Heidestr. 17", PLZ = "51147", Ort = "Köln", Land = "DE" });
-            wawi.Save(new NewTable.TBestellung { Id = Id, BestellNr = "AU-" + Id, VersandArt_kVersandArt = Id, ZahlungsArt = Id, LieferAdresse = Id });
-            wawi.Save(eckDaten);
-            wawi.Save(artikel);
-            wawi.Save(new NewTable.TBestellpos { Id = Id, Artikel_kArtikel = Id, VKNetto = 10m });
-            wawi.Save(new NewTable.TLieferschein { Id = Id, Bestellung = Id, LieferscheinNr = "LS-" + Id });
-            wawi.Save(new NewTable.TLieferscheinPos { Id = Id, Lieferschein = Id, BestellPos = Id, Anzahl = anzahl });
-            wawi.Save(new TVersand { Id = Id, Lieferschein = Id, Logistik = Id, VersandArt = Id, Name = "Paket 1" });
-            foreach (TVersandPos position in positions)
-            {
-                wawi.Save(position);
-            }
+            Save(wawi, new TWaehrung { Id = Id, EAMapping = "EUR", Standard = "Y" },
+                new NewTable.TLogistik { Id = Id, Name = "DHL" },
+                versandart,
+                new NewTable.TZahlungsart { Id = Id, Name = "Rechnung" },
+                new NewTable.TLieferadresse { Id = Id, Vorname = "Erika", Name = "Muster", Strasse = "Heidestr. 17", PLZ = "51147", Ort = "Köln", Land = "DE" },
+                new NewTable.TBestellung { Id = Id, BestellNr = "AU-" + Id, VersandArt_kVersandArt = Id, ZahlungsArt = Id, LieferAdresse = Id },
+                eckDaten,
+                artikel,
+                new NewTable.TBestellpos { Id = Id, Artikel_kArtikel = Id, VKNetto = 10m },
+                new NewTable.TLieferschein { Id = Id, Bestellung = Id, LieferscheinNr = "LS-" + Id },
+                new NewTable.TLieferscheinPos { Id = Id, Lieferschein = Id, BestellPos = Id, Anzahl = anzahl },
+                new TVersand { Id = Id, Lieferschein = Id, Logistik = Id, VersandArt = Id, Name = "Paket 1" });
+            Save(wawi, positions);
+        }
 
+        private void Save(DatabaseConnector database, params object[] entities)
+        {
+            foreach (object entity in entities)
+            {
+                database.Save(entity);
+                rows.Add(new KeyValuePair<DatabaseConnector, object>(database, entity));
+            }
+        }
+
+        /// <summary>
+        /// Removes the rows the test wrote and those the flow wrote for the shipment.
+        /// </summary>
+        public void Dispose()
+        {
+            unicorn.Execute("DELETE FROM [ULabel] WHERE [ShopId] = @p0 AND [VersandId] = @p0", Id);
+            unicorn.Execute("DELETE FROM [UBestellung] WHERE [BestellNr] = @p0", Id);
+            wawi.Execute("DELETE FROM [tVersandPos] WHERE [kVersand] = @p0", Id);
+            foreach (KeyValuePair<DatabaseConnector, object> row in rows)
+            {
+                var keys = EntityMap.Keys(row.Value.GetType());
+                row.Key.Execute("DELETE FROM [" + EntityMap.TableName(row.Value.GetType()) + "] WHERE " + string.Join(" AND ", keys.Select((k, i) => "[" + k.Value + "] = @p" + i)),
+                    keys.Select(k => EntityMap.ToDb(k.Key.GetValue(row.Value))).ToArray());
+            }
+            File.Delete(Path.Combine(Path.GetTempPath(), "test-label-" + Id + ".pdf"));
+            unicorn.Dispose();
+            wawi.Dispose();
+        }
+
+        private Carrier Run(out List<ItemError> errors, out bool success, params TVersandPos[] positions)
+        {
+            Prepare(positions);
             var carrier = new Carrier(shop);
             List<ItemError> failed = null;
             bool succeeded = false;
@@ -142,7 +174,7 @@ namespace Backend.Tests
         [InlineData("SetInProcess", "wird bereits erstellt")]
         public void DoWorkRefusesAShipmentAlreadyHandled(string state, string message)
         {
-            Run(out _, out _);
+            Prepare();
             if (state == "SetPrint") ULabel.SetPrint(unicorn, shop, Id, null);
             if (state == "SetAbort") ULabel.SetAbort(unicorn, shop, Id);
             if (state == "SetInProcess") ULabel.SetInProcess(unicorn, shop, Id, "N/A");

@@ -1,3 +1,5 @@
+using System;
+using Draderel.Common.Database;
 using Draderel.Common.Utils;
 
 namespace Backend.Tests
@@ -7,6 +9,8 @@ namespace Backend.Tests
     /// </summary>
     public static class TestDatabase
     {
+        private static DatabaseConnector runLock;
+
         public static void Use()
         {
             RegistryAccess registry = RegistryAccess.Get(UnicornInstance.InstanceName, true);
@@ -17,6 +21,22 @@ namespace Backend.Tests
                 if (registry[value[0]] != value[1])
                 {
                     registry[value[0]] = value[1];
+                }
+            }
+            // Test runs of other checkouts share this server and their tests use the same rows (and
+            // a backup test restores whole databases), so one run at a time holds the server's lock
+            // until its process ends; a second run waits for it.
+            lock (typeof(TestDatabase))
+            {
+                if (runLock == null)
+                {
+                    var connector = new DatabaseConnector();
+                    connector.Connect(new UnicornLogin());
+                    if (Convert.ToInt64(connector.Query("SELECT GET_LOCK('backend-tests', 900) AS got")[0]["got"] ?? 0L) != 1)
+                    {
+                        throw new TimeoutException("Another test run held the database lock backend-tests for 15 minutes");
+                    }
+                    runLock = connector;
                 }
             }
         }
