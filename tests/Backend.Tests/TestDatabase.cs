@@ -32,7 +32,13 @@ namespace Backend.Tests
                 {
                     var connector = new DatabaseConnector();
                     connector.Connect(new UnicornLogin());
-                    if (Convert.ToInt64(connector.Query("SELECT GET_LOCK('backend-tests', 900) AS got")[0]["got"] ?? 0L) != 1)
+                    // Asked in steps of 20 s: a longer query would end at the command timeout (30 s).
+                    long got = 0;
+                    for (int i = 0; i < 45 && got != 1; i++)
+                    {
+                        got = Convert.ToInt64(connector.Query("SELECT GET_LOCK('backend-tests', 20) AS got")[0]["got"] ?? 0L);
+                    }
+                    if (got != 1)
                     {
                         throw new TimeoutException("Another test run held the database lock backend-tests for 15 minutes");
                     }
