@@ -1,28 +1,61 @@
+using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
 using Marketplace.RicardoSellerAccount;
-using RicardoSellerAccountStub;
 using Xunit;
 
 namespace Backend.Tests
 {
-    public class MarketplaceTests
+    /// <summary>
+    /// Runs stubs/ricardo-seller-account (built next to the tests) in its own process, holding articles
+    /// 7 (Core, Lampe) and 8 (Bikes, Velo). Hosted in the test process, Mono's ServiceHost keeps several
+    /// pool threads in blocking waits; the client's calls and the tests running alongside then waited
+    /// seconds, under load a minute, for the pool to grow.
+    /// </summary>
+    public sealed class RicardoStandIn : IDisposable
     {
-        private static void WithStandIn(System.Action<SellerAccountServiceClient> use)
+        public readonly string Address;
+        readonly string articles = Path.GetTempFileName();
+        readonly Process process;
+
+        public RicardoStandIn()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
-            var stub = new SellerAccountStub(new[]
-            {
-                new StubArticle { ArticleId = 7, Type = ArticlesTypes.Core, Title = "Lampe" },
-                new StubArticle { ArticleId = 8, Type = ArticlesTypes.Bikes, Title = "Velo" },
-            });
-            var host = stub.Open(port);
-            var client = new SellerAccountServiceClient(new BasicHttpBinding(), new EndpointAddress("http://127.0.0.1:" + port + "/SellerAccountService"));
+            File.WriteAllLines(articles, new[] { "7;Core;Lampe", "8;Bikes;Velo" });
+            string exe = Path.Combine(Path.GetDirectoryName(new Uri(typeof(RicardoStandIn).Assembly.CodeBase).LocalPath), "RicardoSellerAccountStub.exe");
+            var start = new ProcessStartInfo("mono", "\"" + exe + "\" " + port + " \"" + articles + "\"") { UseShellExecute = false, RedirectStandardOutput = true };
+            // The host's waits hold the pool's first threads there too; a larger pool from the start
+            // answers the first call at once instead of after the pool has grown (about two seconds).
+            start.EnvironmentVariables["MONO_THREADS_PER_CPU"] = "8";
+            process = Process.Start(start);
+            // The stand-in prints its address once the host is open.
+            Address = process.StandardOutput.ReadLine()?.Split(' ').Last() ?? throw new InvalidOperationException("the Ricardo stand-in did not start");
+        }
+
+        public void Dispose()
+        {
+            process.Kill();
+            process.WaitForExit();
+            File.Delete(articles);
+        }
+    }
+
+    public class MarketplaceTests : IClassFixture<RicardoStandIn>
+    {
+        readonly RicardoStandIn standIn;
+
+        public MarketplaceTests(RicardoStandIn standIn) => this.standIn = standIn;
+
+        private void WithStandIn(Action<SellerAccountServiceClient> use)
+        {
+            var client = new SellerAccountServiceClient(new BasicHttpBinding(), new EndpointAddress(standIn.Address));
             try
             {
                 use(client);
@@ -30,7 +63,6 @@ namespace Backend.Tests
             finally
             {
                 client.Abort();
-                host.Close();
             }
         }
 
