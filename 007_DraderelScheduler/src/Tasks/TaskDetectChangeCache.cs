@@ -67,13 +67,13 @@ namespace Draderel.Scheduler.Tasks
                     #region Setup
                     // Db Connector für Wawi auslesen
                     var wawi = new DatabaseConnector();
-                    wawi.Connect(new WawiLogin());
-                    var appCronUpdate = unicorn.Get<Licence.ApplicationCron>(ac => ac.Id == 1).FirstOrDefault();
+                    var appCronUpdate = wawi.Get<Licence.ApplicationCron>(ac => ac.Id == 1).FirstOrDefault();
 
                     var wawiShop = unicorn.Get<WawiShop>(wx => wx.ShopName == appSettings.WawiKonfigShop).FirstOrDefault();
 
                     // ShopSettings auslesen
                     var shopSettings = unicorn.Get<ShopSettings>(shop => shop.ShopId == wawiShop.ShopId).FirstOrDefault();
+                    wawi.Connect(new WawiLogin());
                     #endregion
 
                     #region Temporäre Tabelle löschen
