@@ -7,20 +7,16 @@ namespace Draderel.Common.Database.Licence
 {
     public class ULicence
     {
-        public string SerialNumber { get; private set; }
-
         /// <summary>
         /// Why the licence could not be confirmed; Lic.Validate counts a licence with errors as
         /// inactive.
         /// </summary>
         public List<string> ErrorList { get; } = new List<string>();
 
-        public bool IsValid { get; private set; }
+        public bool IsValid => false;
 
         public ULicence(string serialNumber)
         {
-            SerialNumber = serialNumber;
-            IsValid = false;
             if (string.IsNullOrWhiteSpace(serialNumber))
             {
                 ErrorList.Add("No serial number is stored");

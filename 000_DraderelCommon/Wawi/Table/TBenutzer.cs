@@ -32,7 +32,6 @@ namespace Draderel.Wawi.JTL.Table
 
         public static class Columns
         {
-            public const string Id = "kBenutzer";
             public const string Login = "cLogin";
         }
     }

@@ -15,10 +15,5 @@ namespace Draderel.Wawi.JTL.Table
         [Column("kBestellung")] public int Bestellung { get; set; }
         [Column("cText")] public string Text { get; set; }
         [Column("cQuelle")] public string Quelle { get; set; }
-
-        public static class Columns
-        {
-            public const string Id = "kLog";
-        }
     }
 }

@@ -21,10 +21,5 @@ namespace Draderel.Wawi.JTL.Table
             TVersion row = wawi.Select<TVersion>().ExecuteFirst();
             return row != null && System.Version.TryParse(row.Version, out System.Version version) ? version : new System.Version(0, 0);
         }
-
-        public static class Columns
-        {
-            public const string Version = "cVersion";
-        }
     }
 }

@@ -25,7 +25,6 @@ namespace Draderel.Wawi.JTL.Table
 
         public static class Columns
         {
-            public const string Id = "kWaehrung";
             public const string Standard = "cStandard";
         }
     }

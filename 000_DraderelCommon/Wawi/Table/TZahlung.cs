@@ -21,10 +21,5 @@ namespace Draderel.Wawi.JTL.Table
         [Column("nKeinExport")] public int KeinExport { get; set; }
         [Column("cHinweis")] public string Hinweis { get; set; }
         [Column("cSKRManuell")] public string SKRManuell { get; set; }
-
-        public static class Columns
-        {
-            public const string Id = "kZahlung";
-        }
     }
 }

@@ -96,14 +96,10 @@ namespace Draderel.Frontend.Common.ShopConnector
     public class ShopConnectorUnicornAction
     {
         private readonly DatabaseConnector wawi;
-        private readonly DatabaseConnector unicorn;
-        private readonly string shopLand;
 
         public ShopConnectorUnicornAction(DatabaseConnector wawi, DatabaseConnector unicorn, string shopLand)
         {
             this.wawi = wawi;
-            this.unicorn = unicorn;
-            this.shopLand = shopLand;
         }
 
         /// <summary>

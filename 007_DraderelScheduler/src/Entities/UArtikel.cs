@@ -72,8 +72,6 @@ namespace Draderel.Common.Database.Unicorn
     {
         [System.ComponentModel.DataAnnotations.Schema.Column("kKategorie")]
         public int Id { get; set; }
-        [System.ComponentModel.DataAnnotations.Schema.Column("kParent")]
-        public int Parent { get; set; }
         public string Name { get; set; }
     }
 }
