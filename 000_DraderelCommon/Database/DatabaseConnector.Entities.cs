@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
-using System.Reflection;
 
 namespace Draderel.Common.Database
 {
@@ -39,27 +38,11 @@ namespace Draderel.Common.Database
         }
 
         /// <summary>
-        /// Inserts the entity, or updates the row with its key. A whole-number key of 0 is left to
-        /// the table's auto increment and set from it afterwards.
+        /// Inserts the entity, or updates the row with its key (Insert with ON DUPLICATE KEY UPDATE).
         /// </summary>
         public void Save(object entity)
         {
-            Type type = entity.GetType();
-            PropertyInfo key = EntityMap.Key(type);
-            bool generated = key != null && key.PropertyType.IsPrimitive && Convert.ToInt64(key.GetValue(entity)) == 0;
-            List<KeyValuePair<PropertyInfo, string>> columns = EntityMap.Columns(type).Where(c => !(generated && c.Key == key)).ToList();
-            string names = string.Join(", ", columns.Select(c => "[" + c.Value + "]"));
-            string values = string.Join(", ", columns.Select((c, i) => "@p" + i));
-            string updates = string.Join(", ", columns.Select(c => "[" + c.Value + "] = VALUES([" + c.Value + "])"));
-            using (var command = Command("INSERT INTO [" + EntityMap.TableName(type) + "] (" + names + ") VALUES (" + values + ") ON DUPLICATE KEY UPDATE " + updates,
-                columns.Select(c => EntityMap.ToDb(c.Key.GetValue(entity))).ToArray()))
-            {
-                command.ExecuteNonQuery();
-                if (generated)
-                {
-                    key.SetValue(entity, Convert.ChangeType(command.LastInsertedId, key.PropertyType));
-                }
-            }
+            Insert(entity, true);
         }
     }
 }

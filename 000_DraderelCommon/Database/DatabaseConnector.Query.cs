@@ -39,13 +39,20 @@ namespace Draderel.Common.Database
         /// </summary>
         public void Insert(object row)
         {
+            Insert(row, false);
+        }
+
+        private void Insert(object row, bool update)
+        {
             Type type = row.GetType();
             List<KeyValuePair<PropertyInfo, string>> keys = EntityMap.Keys(type);
             PropertyInfo key = keys.Count == 1 ? keys[0].Key : null;
             bool generated = key != null && key.PropertyType.IsPrimitive && Convert.ToInt64(key.GetValue(row)) == 0;
             List<KeyValuePair<PropertyInfo, string>> columns = EntityMap.Columns(type).Where(c => !(generated && c.Key == key)).ToList();
             using (var command = Command("INSERT INTO [" + EntityMap.TableName(type) + "] (" + string.Join(", ", columns.Select(c => "[" + c.Value + "]")) + ") VALUES (" +
-                string.Join(", ", columns.Select((c, i) => "@p" + i)) + ")", columns.Select(c => EntityMap.ToDb(c.Key.GetValue(row))).ToArray()))
+                string.Join(", ", columns.Select((c, i) => "@p" + i)) + ")" +
+                (update ? " ON DUPLICATE KEY UPDATE " + string.Join(", ", columns.Select(c => "[" + c.Value + "] = VALUES([" + c.Value + "])")) : string.Empty),
+                columns.Select(c => EntityMap.ToDb(c.Key.GetValue(row))).ToArray()))
             {
                 command.ExecuteNonQuery();
                 if (generated)

@@ -26,7 +26,7 @@ namespace Draderel.Common.Database
             Database = databaseValue == null ? null : registry[databaseValue] ?? defaultDatabase;
         }
 
-        public virtual string ConnectionString
+        public string ConnectionString
         {
             get
             {

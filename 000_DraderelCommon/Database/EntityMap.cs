@@ -13,7 +13,7 @@ namespace Draderel.Common.Database
     /// How a class is kept in a table: the table is the class name (or its [Table] name), each
     /// public settable property not marked [NotMapped] is the column of its name (or its [Column]
     /// name). Properties of a type that is not a plain value (lists, classes) are kept as JSON text.
-    /// The key is the property marked [Key], else the one named Id.
+    /// The key columns (Keys) are the properties marked [Key], else the one named Id.
     /// </summary>
     public static class EntityMap
     {
@@ -30,20 +30,14 @@ namespace Draderel.Common.Database
                 .ToList();
         }
 
-        public static PropertyInfo Key(Type type)
-        {
-            List<PropertyInfo> properties = Columns(type).Select(c => c.Key).ToList();
-            return properties.FirstOrDefault(p => p.GetCustomAttribute<KeyAttribute>() != null) ?? properties.FirstOrDefault(p => p.Name == "Id");
-        }
-
         /// <summary>
-        /// The columns that together identify a row: every property marked [Key], else Key(type).
+        /// The columns that together identify a row: every property marked [Key], else the one named Id.
         /// </summary>
         public static List<KeyValuePair<PropertyInfo, string>> Keys(Type type)
         {
             List<KeyValuePair<PropertyInfo, string>> columns = Columns(type);
             List<KeyValuePair<PropertyInfo, string>> keys = columns.Where(c => c.Key.GetCustomAttribute<KeyAttribute>() != null).ToList();
-            return keys.Count > 0 ? keys : columns.Where(c => c.Key == Key(type)).ToList();
+            return keys.Count > 0 ? keys : columns.Where(c => c.Key.Name == "Id").ToList();
         }
 
         public static bool IsPlain(Type type)

@@ -18,9 +18,9 @@ namespace Draderel.Common.Utils
         /// <summary>
         /// Starts a program of the installation.
         /// </summary>
-        public static Process RunApp(string exe, ProcessStartInfo info = null)
+        public static Process RunApp(string exe)
         {
-            return Start(Path.Combine(EnvironmentPath, exe), info);
+            return Start(Path.Combine(EnvironmentPath, exe), new ProcessStartInfo());
         }
 
         /// <summary>
@@ -37,7 +37,6 @@ namespace Draderel.Common.Utils
             {
                 File.Copy(file, Path.Combine(temp, Path.GetFileName(file)));
             }
-            info = info ?? new ProcessStartInfo();
             info.Arguments = (info.Arguments + " \"" + EnvironmentPath.TrimEnd(Path.DirectorySeparatorChar) + "\"").Trim();
             Process process = Start(Path.Combine(temp, exe), info);
             if (wait)
@@ -53,7 +52,6 @@ namespace Draderel.Common.Utils
             {
                 throw new FileNotFoundException("Program not found", file);
             }
-            info = info ?? new ProcessStartInfo();
             info.FileName = file;
             info.UseShellExecute = false;
             info.WorkingDirectory = Path.GetDirectoryName(file);
