@@ -72,7 +72,6 @@ namespace Draderel.Common.Database.Unicorn
 
         public static class Columns
         {
-            public const string Id = "Id";
             public const string ShopId = "ShopId";
             public const string VersandId = "VersandId";
         }
