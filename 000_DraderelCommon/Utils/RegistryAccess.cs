@@ -11,6 +11,12 @@ namespace Draderel.Common.Utils
     {
         public const string BaseKey = @"Software\Draderel";
 
+        /// <summary>
+        /// Mono's registry is not safe for threads that open keys at once (values read half
+        /// loaded), so every access takes this lock.
+        /// </summary>
+        private static readonly object sync = new object();
+
         private readonly string keyName;
 
         private RegistryAccess(string keyName)
@@ -31,7 +37,10 @@ namespace Draderel.Common.Utils
             string name = BaseKey + @"\" + instance;
             if (create)
             {
-                Registry.CurrentUser.CreateSubKey(name).Close();
+                lock (sync)
+                {
+                    Registry.CurrentUser.CreateSubKey(name).Close();
+                }
             }
             return new RegistryAccess(name);
         }
@@ -43,6 +52,7 @@ namespace Draderel.Common.Utils
         {
             get
             {
+                lock (sync)
                 using (RegistryKey key = Registry.CurrentUser.OpenSubKey(keyName))
                 {
                     return key?.GetValue(name)?.ToString();
@@ -50,6 +60,7 @@ namespace Draderel.Common.Utils
             }
             set
             {
+                lock (sync)
                 using (RegistryKey key = Registry.CurrentUser.CreateSubKey(keyName))
                 {
                     key.SetValue(name, value ?? string.Empty);
@@ -60,6 +71,7 @@ namespace Draderel.Common.Utils
         public Dictionary<string, string> Export()
         {
             var values = new Dictionary<string, string>();
+            lock (sync)
             using (RegistryKey key = Registry.CurrentUser.OpenSubKey(keyName))
             {
                 if (key != null)
