@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Runtime.Serialization.Json;
@@ -17,6 +18,8 @@ using Draderel.Licence;
 using Draderel.Utils;
 using Version = System.Version;
 using ZipEntry = ICSharpCode.SharpZipLib.Zip.ZipEntry;
+using ZipInputStream = ICSharpCode.SharpZipLib.Zip.ZipInputStream;
+using ZipOutputStream = ICSharpCode.SharpZipLib.Zip.ZipOutputStream;
 
 namespace Draderel.BackupManager
 {
@@ -217,9 +220,7 @@ namespace Draderel.BackupManager
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void ExecuteRestore(string backup, string path)
         {
-            // Because of the OR, a path that does not exist but is non-empty still continues to
-            // CheckFile, which rejects it by returning false.
-            if (backup.HasContent() || File.Exists(backup))
+            if (backup.HasContent() && File.Exists(backup))
             {
                 if (CheckFile(backup))
                 {
@@ -247,7 +248,7 @@ namespace Draderel.BackupManager
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void ExecuteRollup(string backup, string path)
         {
-            if (backup.HasContent() || File.Exists(backup))
+            if (backup.HasContent() && File.Exists(backup))
             {
                     Console.WriteLine("Rollup...");
                     Rollup(backup, path);
@@ -359,17 +360,29 @@ namespace Draderel.BackupManager
         {
             var settings = SettingsConnector.LoadSettings(unicorn);
             var zip = Backup();
+            // A failed backup gives no archive: nothing is deleted or uploaded.
+            if (zip == null)
+            {
+                return;
+            }
             var list = Ftp.List(settings.FtpBackupUrl, settings.FtpBackupUser, settings.FtpBackupPass, settings.FtpBackupPort, settings.FtpBackupUsePassiv);
-            // When more than 24 files are listed, the lowest name in sort order is deleted before
-            // uploading. The date format dd_MM_yyyy does not sort chronologically, so this is not
-            // necessarily the oldest backup, and only one file is removed per run.
+            // When more than 24 files are listed, the oldest backup by the date in its name is
+            // deleted before uploading (a name without that date counts as oldest, the lowest in
+            // sort order first). Only one file is removed per run.
             if (list.Count > 24)
             {
                 list.Sort();
-                Ftp.Delete(settings.FtpBackupUrl, settings.FtpBackupUser, settings.FtpBackupPass, settings.FtpBackupPort, settings.FtpBackupUsePassiv, list.First());
+                Ftp.Delete(settings.FtpBackupUrl, settings.FtpBackupUser, settings.FtpBackupPass, settings.FtpBackupPort, settings.FtpBackupUsePassiv, list.OrderBy(BackupTime).First());
             }
             Ftp.Upload(settings.FtpBackupUrl, settings.FtpBackupUser, settings.FtpBackupPass, settings.FtpBackupPort, settings.FtpBackupUsePassiv, zip);
             Log.Info("Backup files are transfered!!!");
+        }
+
+        private static DateTime BackupTime(string name)
+        {
+            DateTime time;
+            DateTime.TryParseExact(Path.GetFileNameWithoutExtension(name).Replace("Draderel_", string.Empty), "dd_MM_yyyy_HH_mm", CultureInfo.InvariantCulture, DateTimeStyles.None, out time);
+            return time;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -399,6 +412,7 @@ namespace Draderel.BackupManager
             string zipFile = Path.Combine(zipFolder, string.Format(
                 "Draderel_{0:dd_MM_yyyy_HH_mm}.zip", DateTime.Now));
 
+            ZipOutputStream zipStream = null;
             try
             {
                 var database = new DatabaseConfigurator();
@@ -416,7 +430,7 @@ namespace Draderel.BackupManager
                 database.Disconnect();
 
                 stepName = "Open Zip-Archive";
-                var zipStream = Zip.Create(zipFile);
+                zipStream = Zip.Create(zipFile);
                 
                 #region add files to archive
 
@@ -469,10 +483,15 @@ namespace Draderel.BackupManager
             {
                 Log.Error("Error in step '{0}'", stepName);
                 Log.Error(e);
+                // A failed backup leaves no partial archive and gives no file name.
+                if (zipStream != null)
+                {
+                    zipStream.Close();
+                    File.Delete(zipFile);
+                }
+                return null;
             }
 
-            // The file name is returned even when a step failed, so callers can receive a missing
-            // or partial archive. UploadBackup uploads whatever this returns.
             return zipFile;
         }
 
@@ -542,9 +561,10 @@ namespace Draderel.BackupManager
             Log.Info("Check File '{0}'", zipFile);
 
             string step = "Open Zip-Archive";
+            ZipInputStream zipStream = null;
             try
             {
-                var zipStream = Zip.Open(zipFile);
+                zipStream = Zip.Open(zipFile);
                 step = "Preparing";
 
                 var database = new DatabaseConfigurator();
@@ -612,6 +632,10 @@ namespace Draderel.BackupManager
                 Log.Error("Error in step '{0}'", step);
                 Log.Error(e);
             }
+            finally
+            {
+                zipStream?.Close();
+            }
 
             return false;
         }
@@ -622,9 +646,10 @@ namespace Draderel.BackupManager
             Log.Info("Start restore of {0}", zipFile);
 
             string step = "Open Zip-Archive";
+            ZipInputStream zipStream = null;
             try
             {
-                var zipStream = Zip.Open(zipFile);
+                zipStream = Zip.Open(zipFile);
                 step = "Preparing";
 
                 var database = new DatabaseConfigurator();
@@ -698,12 +723,16 @@ namespace Draderel.BackupManager
                 Log.Error("Error in step '{0}'", step);
                 Log.Error(e);
             }
+            finally
+            {
+                zipStream?.Close();
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void Rollup(string zipFile, string path)
         {
-            Version version = new Version(Path.GetFileName(zipFile).ToLower().Replace("draderel_rollup_", string.Empty));
+            Version version = new Version(Path.GetFileName(zipFile).ToLower().Replace("draderel_rollup_", string.Empty).Replace(".zip", string.Empty));
             // This falls back to the rollup version when the settings cannot be read. Otherwise it
             // is replaced by the currently installed version, which then goes onto the skip list.
             Version versionToSkip = version;
@@ -720,9 +749,10 @@ namespace Draderel.BackupManager
             Log.Info("Skip Version {0}", versionToSkip);
 
             string step = "Open Zip-Archive";
+            ZipInputStream zipStream = null;
             try
             {
-                var zipStream = Zip.Open(zipFile);
+                zipStream = Zip.Open(zipFile);
 
                 step = "Read Entries";
                 ZipEntry nextEntry;
@@ -804,6 +834,10 @@ namespace Draderel.BackupManager
             {
                 Log.Error("Error in step '{0}'", step);
                 Log.Error(e);
+            }
+            finally
+            {
+                zipStream?.Close();
             }
         }
 

@@ -143,6 +143,14 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void RollupReadsTheVersionOfAZipNamedArchive()
+        {
+            Manager.Rollup(MakeZip(Path.Combine(dir, "draderel_rollup_2.7.0.zip"), "rolled.dll"), Folder("inst"));
+
+            Assert.Equal(new Version(2, 7, 0), Settings().Version);
+        }
+
+        [Fact]
         public void RollupKeepsSkipListFreeOfDuplicates()
         {
             Settings(s => { s.Version = new Version(2, 4, 0); s.UpdatesToSkip = new List<Version> { new Version(1, 0, 0), new Version(2, 4, 0), new Version(1, 0, 0) }; });
@@ -178,9 +186,12 @@ namespace Backend.Tests
         {
             string served = Path.Combine(dir, "ftp");
             Directory.CreateDirectory(served);
-            for (int i = 0; i < 25; i++)
+            // Day-first names: the oldest backup is not the lowest name.
+            string oldest = "Draderel_28_12_2025_10_00.zip";
+            List<string> old = Enumerable.Range(1, 24).Select(day => string.Format("Draderel_{0:00}_06_2026_10_00.zip", day)).Concat(new[] { oldest }).ToList();
+            foreach (string name in old)
             {
-                File.WriteAllText(Path.Combine(served, string.Format("A{0:00}.zip", i)), "old");
+                File.WriteAllText(Path.Combine(served, name), "old");
             }
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -202,12 +213,22 @@ namespace Backend.Tests
 
                 Manager.Backup(unicorn);
 
-                string uploaded = Directory.GetFiles(served, "Draderel_*.zip").Select(Path.GetFileName).Single();
+                string uploaded = Directory.GetFiles(served, "Draderel_*.zip").Select(Path.GetFileName).Except(old).Single();
                 File.Delete(Path.Combine(UnicornEnvironment.BackupFolder, uploaded));
-                Assert.False(File.Exists(Path.Combine(served, "A00.zip")));
+                Assert.False(File.Exists(Path.Combine(served, oldest)));
                 List<string> list = Manager.GetList(unicorn);
                 Assert.Equal(25, list.Count);
                 Assert.Contains(uploaded, list);
+
+                // A file of the installation that cannot be read fails the backup: nothing is
+                // deleted or uploaded.
+                string locked = Path.Combine(UnicornEnvironment.EnvironmentPath, marker);
+                using (new FileStream(locked, FileMode.Create, FileAccess.Write, FileShare.None))
+                {
+                    Manager.Backup(unicorn);
+                }
+                File.Delete(locked);
+                Assert.Equal(list.OrderBy(n => n), Manager.GetList(unicorn).OrderBy(n => n));
 
                 File.Copy(Manager.Backup(Path.Combine(dir, "small"), Folder("inst", marker)), Path.Combine(served, "small.zip"));
                 Manager.RestoreDownload(unicorn, "small.zip");
@@ -217,6 +238,7 @@ namespace Backend.Tests
             {
                 server.Kill();
                 File.Delete(Path.Combine(binFolder, marker));
+                File.Delete(Path.Combine(UnicornEnvironment.EnvironmentPath, marker));
                 File.Delete(Path.Combine(binFolder, "small.zip"));
             }
         }
