@@ -59,9 +59,10 @@ namespace Draderel.Utils
 			return lists;
 		}
 		/// <summary>
-		/// Example: 11 items into 3 parts gives num 3 and parts 3, 3, 3, 2. The short last part is
-		/// folded into the first, giving 5, 3, 3. With fewer items than amount, the input list
-		/// itself is returned inside the result, not a copy.
+		/// Example: 11 items into 3 parts gives num 3 and parts 3, 3, 3, 2. Parts beyond amount are
+		/// folded into the first, the last first, giving 5, 3, 3; 12 items into 5 give six parts
+		/// of 2 and then 4, 2, 2, 2, 2. With fewer items than amount, the input list itself is
+		/// returned inside the result, not a copy.
 		/// </summary>
 		public static List<List<T>> SplitIntoParts<T>(this List<T> list, int amount)
 		{
@@ -81,7 +82,7 @@ namespace Draderel.Utils
 				{
 					lists.Add(list.GetRange(i * num, list.Count - 1 >= (i + 1) * num ? num : list.Count - (i * num)));
 				}
-				if (lists.Last().Count < lists.First().Count)
+				while (lists.Count > amount)
 				{
 					int remaining = lists.Last().Count;
 					// Items are taken from the front of the last part, so they keep their order
@@ -109,8 +110,8 @@ namespace Draderel.Utils
 		}
 
 		/// <summary>
-		/// The trailing delimiter is removed by trimming ',' and ' ' characters. Those characters
-		/// are also trimmed from the end of the last element.
+		/// The trailing delimiter is removed, and ',' and ' ' characters are trimmed from the end
+		/// of the last element.
 		/// </summary>
 		public static string Implode<T>(this T[] array, string delimiter)
 		{
@@ -124,7 +125,7 @@ namespace Draderel.Utils
 			{
 				sb.Append(a).Append(delimiter);
 			});
-			s = sb.ToString().TrimEnd(new char[] { ',', ' ' });
+			s = sb.ToString(0, sb.Length - delimiter.Length).TrimEnd(new char[] { ',', ' ' });
 			return s;
 		}
 
@@ -136,7 +137,7 @@ namespace Draderel.Utils
 		public static string Implode<T>(this List<T> list, string delimiter)
 		{
 			string s = "";
-			if (list == null)
+			if (list == null || list.Count == 0)
 			{
 				return s;
 			}
@@ -145,7 +146,7 @@ namespace Draderel.Utils
 			{
 				sb.Append(a).Append(delimiter);
 			});
-			s = sb.ToString().TrimEnd(new char[] { ' ', ',' });
+			s = sb.ToString(0, sb.Length - delimiter.Length).TrimEnd(new char[] { ' ', ',' });
 			return s;
 		}
 

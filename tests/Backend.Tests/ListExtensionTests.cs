@@ -45,6 +45,7 @@ namespace Backend.Tests
             var parts = Range(11).SplitIntoParts(3);
             Assert.Equal(new[] { 5, 3, 3 }, Sizes(parts));
             Assert.Equal(new[] { 1, 2, 3, 10, 11 }, parts[0]);
+            Assert.Equal(new[] { 4, 2, 2, 2, 2 }, Sizes(Range(12).SplitIntoParts(5)));
         }
 
         [Fact]
@@ -62,12 +63,14 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void ImplodeTrimsCommasAndBlanksOfLastElement()
+        public void ImplodeDropsTheTrailingDelimiterAndTrimsCommasAndBlanksOfLastElement()
         {
             Assert.Equal("a, b", new[] { "a", "b ," }.Implode());
-            Assert.Equal("a;b;", new List<string> { "a", "b" }.Implode(";"));
+            Assert.Equal("a;b", new List<string> { "a", "b" }.Implode(";"));
+            Assert.Equal("a - b", new[] { "a", "b" }.Implode(" - "));
             Assert.Equal("", ((List<string>)null).Implode());
             Assert.Equal("", new string[0].Implode());
+            Assert.Equal("", new List<string>().Implode());
         }
 
         [Fact]
