@@ -215,6 +215,18 @@ namespace Backend.Tests
             }
         }
 
+        private class ShopSync : SyncTask
+        {
+            public ShopSync(int shop) : base(new UShop { Id = shop }, null)
+            {
+            }
+
+            protected override int DoWork()
+            {
+                return 0;
+            }
+        }
+
         [Fact]
         public void ExecutorRunsOneLockTypeAtATime()
         {
@@ -241,6 +253,10 @@ namespace Backend.Tests
             Assert.False(executor.Enqueue(new TaskDetectUntrackedArtikel(1, 2, true)));
             Assert.True(executor.Enqueue(new TaskDetectGhosts()));
             Assert.True(executor.Enqueue(new TaskDetectGhosts()));
+            Assert.True(executor.Enqueue(new ShopSync(1)));
+            Assert.True(executor.Enqueue(new ShopSync(2)));
+            Assert.False(executor.Enqueue(new ShopSync(1)));
+            Assert.False(new ShopSync(1).Equals(null));
         }
     }
 }

@@ -45,14 +45,19 @@ namespace Draderel.Scheduler.Executor
         {
         }
 
+        /// <summary>
+        /// Equal to a task of the same class for the same shop and the same share of ids.
+        /// </summary>
         public override bool Equals(object obj)
         {
-            return true;
+            var other = obj as SyncTask;
+            return other != null && other.GetType() == GetType() && other.shop?.Id == shop?.Id
+                && other.split?.Id == split?.Id && other.split?.Max == split?.Max;
         }
 
         public override int GetHashCode()
         {
-            return 0;
+            return shop?.Id ?? 0;
         }
     }
 }

@@ -151,20 +151,19 @@ namespace Draderel.Scheduler.Tasks
                                 }
                                 #region Fortschritt an Konsole ausgeben (in Prozent)
                                 // Progress is printed on a pool thread and is not awaited. Lines
-                                // can come out of order or after the loop has ended.
+                                // can come out of order or after the loop has ended; each prints
+                                // the share taken here, before the counter moves on.
+                                // Integer division rounds down, for example 3 * 100 / 7 = 42.
+                                // maxCount is at least 1 here, because the loop body only runs
+                                // when the list has items.
+                                var percent = currentCount * 100 / maxCount;
                                 System.Threading.Tasks.Task.Run(() =>
                                 {
-                                    // The lambda captures currentCount itself, not a copy, so it
-                                    // prints whatever value the counter holds when it runs.
-                                    // Integer division rounds down, for example 3 * 100 / 7 = 42.
-                                    // maxCount is at least 1 here, because the loop body only runs
-                                    // when the list has items.
-                                    var percent = currentCount * 100 / maxCount;
                                     Console.WriteLine($"{percent}% ist erledigt.");
                                 });
                                 #endregion
-                                // This increment must stay after the Task.Run call for the counter
-                                // to start at 1.
+                                // This increment must stay after the share is taken for the
+                                // counter to start at 1.
                                 currentCount++;
                             }
                         }
@@ -220,9 +219,9 @@ namespace Draderel.Scheduler.Tasks
                                 #endregion
                             }
                             #region Fortschritt an Konsole ausgeben (in Prozent)
+                            var percent = currentCount * 100 / maxCount;
                             System.Threading.Tasks.Task.Run(() =>
                             {
-                                var percent = currentCount * 100 / maxCount;
                                 Console.WriteLine($"{percent}% ist erledigt.");
                             });
                             #endregion
@@ -278,9 +277,9 @@ namespace Draderel.Scheduler.Tasks
                                 #endregion
                             }
                             #region Fortschritt an Konsole ausgeben (in Prozent)
+                            var percent = currentCount * 100 / maxCount;
                             System.Threading.Tasks.Task.Run(() =>
                             {
-                                var percent = currentCount * 100 / maxCount;
                                 Console.WriteLine($"{percent}% ist erledigt.");
                             });
                             #endregion
