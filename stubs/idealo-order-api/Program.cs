@@ -4,7 +4,7 @@
 //   GET   /order/changed?since=ISO-8601&count=N  orders whose status changed after since, oldest
 //                                               change first, at most N
 //   PATCH /order/{id}/ship    {trackingNumber, carrierCode, trackingUrls, services}: order shipped
-//   PATCH /order/{id}/cancel  order cancelled
+//   PATCH /order/{id}/cancel  {Auftragsnummer}: order cancelled, the cancellation kept with it
 //   POST  /order              places an order (a buyer's part), answers it with its id
 // Every call needs the headers appId, accountId, shopId and secret. A good answer is {"data": ...},
 // a failed one {"errors": [{"code", "message"}]} with its status.
@@ -105,7 +105,8 @@ app.MapMethods("/order/{id}/ship", new[] { "PATCH" }, async (string id, HttpRequ
 	}
 });
 
-app.MapMethods("/order/{id}/cancel", new[] { "PATCH" }, (string id) => {
+app.MapMethods("/order/{id}/cancel", new[] { "PATCH" }, async (string id, HttpRequest request) => {
+	JsonNode cancellation = await JsonNode.ParseAsync(request.Body);
 	lock(gate) {
 		if(!orders.TryGetValue(id, out JsonObject order)) {
 			return Error(404, "NOT_FOUND", $"order {id} not found");
@@ -115,6 +116,7 @@ app.MapMethods("/order/{id}/cancel", new[] { "PATCH" }, (string id) => {
 		}
 		if((string)order["status"] != "CANCELLED") {
 			order["status"] = "CANCELLED";
+			order["cancellation"] = cancellation;
 			order["lastOrderStatusChange"] = Now();
 		}
 		return Data(order);

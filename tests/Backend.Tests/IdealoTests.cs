@@ -49,6 +49,7 @@ namespace Backend.Tests
             string answer = null;
             connector.SetStorno(new Storno { Auftragsnummer = cancelled }, text => answer = text, errors => Assert.Fail("cancel failed"));
             Assert.Equal("CANCELLED", (string)JObject.Parse(answer)["status"]);
+            Assert.Equal(cancelled, (string)JObject.Parse(answer)["cancellation"]["Auftragsnummer"]);
             List<Bestellung> orders = connector.Bestellungen;
             Bestellung ship = orders.Single(b => b.ShopId == shipped);
             Assert.True(ship.Send);

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
+using Draderel.Marketplace.Auvito;
 using Marketplace.RicardoSellerAccount;
 using Xunit;
 
@@ -86,6 +87,30 @@ namespace Backend.Tests
                     client.SetCumulativeShipping(new SetCumulativeShippingParameter { ArticleId = 99, IsCumulativeShipping = true }));
                 Assert.Equal("Article 99 does not belong to the seller", fault.Detail.Message);
             });
+        }
+
+        [Fact]
+        public void AuvitoSetUserDataGoesOutAsItsOwnAction()
+        {
+            var port = new TcpListener(IPAddress.Loopback, 0);
+            port.Start();
+            string address = "http://127.0.0.1:" + ((IPEndPoint)port.LocalEndpoint).Port + "/";
+            port.Stop();
+            var listener = new HttpListener();
+            listener.Prefixes.Add(address);
+            listener.Start();
+            try
+            {
+                var heard = listener.GetContextAsync();
+                var channel = new ChannelFactory<serverPortType>(new BasicHttpBinding(), address).CreateChannel();
+                System.Threading.Tasks.Task.Run(() => channel.setUserData(new LoginInformation(), new UserDataType()));
+                Assert.True(heard.Wait(10000));
+                Assert.Equal("\"setUserData\"", heard.Result.Request.Headers["SOAPAction"]);
+            }
+            finally
+            {
+                listener.Close();
+            }
         }
     }
 }

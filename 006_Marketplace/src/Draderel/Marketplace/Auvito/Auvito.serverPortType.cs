@@ -246,7 +246,7 @@ namespace Draderel.Marketplace.Auvito {
         UserDataType getUserData(out ResultType Result, LoginInformation LoginInformation, GetUserDataRequestType GetUserDataRequest);
         
         [System.ServiceModel.XmlSerializerFormatAttribute(Style= System.ServiceModel.OperationFormatStyle.Rpc, Use=System.ServiceModel.OperationFormatUse.Encoded, SupportFaults=true)]
-        [System.ServiceModel.OperationContractAttribute(Action="getUserData", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="setUserData", ReplyAction="*")]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(QuestionType))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(PriceOfferType))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(WinnerType))]

@@ -106,7 +106,7 @@ namespace Draderel.Marketplace.Idealo {
 		}
 
 		public override void SetStorno(Storno storno, Action<string> onSuccess, Action<List<ItemError>> onError) {
-			Patch($"order/{storno.Auftragsnummer}/cancel", ItemError.Create("tests", "test", 0, "test"), onError, onSuccess);
+			Patch($"order/{storno.Auftragsnummer}/cancel", storno, onError, onSuccess);
 		}
 
 		public override void SetVersendet(BestellVersandInfo info, Action<VersandInfo> onSuccess, Action<List<ItemError>> onError) {
