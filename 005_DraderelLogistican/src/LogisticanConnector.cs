@@ -109,8 +109,7 @@ namespace Draderel.Logistican {
 
          // A "{unicorn}" or "{einheit-unicorn}" placeholder in the wawi instance is replaced by
          // the unicorn server name with any instance part cut off. For example, "SRV\INST" gives
-         // "SRV", so "{unicorn}\JTL" becomes "SRV\JTL". The check is case-insensitive, but Replace
-         // only matches the lowercase placeholders.
+         // "SRV", so "{unicorn}\JTL" becomes "SRV\JTL". Check and replace ignore case.
          if (this.shopSettings.JtlAccess.Instance.ToLower().Contains("{unicorn}") ||
              this.shopSettings.JtlAccess.Instance.ToLower().Contains("{einheit-unicorn}")) {
             string inst = new UnicornLogin().Instance;
@@ -119,9 +118,9 @@ namespace Draderel.Logistican {
                inst = inst.Substring(0, inst.IndexOf(@"\"));
             }
 
-            this.shopSettings.JtlAccess.Instance = this.shopSettings.JtlAccess.Instance.Replace("{unicorn}", inst);
-            this.shopSettings.JtlAccess.Instance = this.shopSettings.JtlAccess.Instance.Replace("{einheit-unicorn}",
-                                                                                                inst);
+            this.shopSettings.JtlAccess.Instance = Regex.Replace(this.shopSettings.JtlAccess.Instance, Regex.Escape("{unicorn}"), m => inst, RegexOptions.IgnoreCase);
+            this.shopSettings.JtlAccess.Instance = Regex.Replace(this.shopSettings.JtlAccess.Instance, Regex.Escape("{einheit-unicorn}"), m => inst,
+                                                                 RegexOptions.IgnoreCase);
          }
 
          this.wawi.Connect(this.shopSettings.JtlAccess, false);
@@ -204,10 +203,12 @@ namespace Draderel.Logistican {
       /// logged rather than thrown, and on some failures neither callback is invoked.
       /// </summary>
       public void DoWork(VersandInfo versandInfo, Action<object> onSuccess, Action<List<ItemError>> onError) {
+         // Set while this run holds the shipment's in-process mark and has sent no label. A run
+         // that ends while it is set takes the mark back, so the shipment can be tried again.
+         bool inProcess = false;
          try {
             // The three state checks run before SetInProcess. The last one stops a second
-            // concurrent run for the same shipment. An early return after SetInProcess leaves the
-            // shipment marked in process.
+            // concurrent run for the same shipment.
             if (ULabel.IsAborted(this.unicorn, this.Shop, versandInfo.WawiId)) {
                this.OnError(ItemError.Logistican.VersandAlreadyCancelled.ToList(), onError, false);
                return;
@@ -226,6 +227,7 @@ namespace Draderel.Logistican {
             // Marked in process with a placeholder number. It is set again with the delivery note
             // number once that is known.
             ULabel.SetInProcess(this.unicorn, this.Shop, versandInfo.WawiId, "N/A");
+            inProcess = true;
 
             Bill bestellung = new Bill();
 
@@ -310,9 +312,8 @@ namespace Draderel.Logistican {
             VersandDienstleister dienstleister = new VersandInfo { Versanddienstleister = unicornLogistiker }.TryMapVersandDienstleister();
             
             Log.Transaction("Retrieving all supported logistikers");
-            // The first logistiker matching either name wins. If none matches,
-            // labelInfo.Logistiker stays unset, and the next check then throws into the outer
-            // catch.
+            // The first logistiker matching either name wins. If none matches, the shipment is
+            // refused: its logistiker is not found.
             foreach (ILogistiker logistiker in LogistikerUtils.GetAllLogistiker(this.Shop)) {
                if (logistiker.IsLogistiker(unicornLogistiker)) {
                   labelInfo.Logistiker = logistiker;
@@ -322,6 +323,11 @@ namespace Draderel.Logistican {
                   labelInfo.Logistiker = logistiker;
                   break;
                }
+            }
+
+            if (labelInfo.Logistiker == null) {
+               this.OnError(ItemError.Logistican.LogistikerNotFound.ToList(), onError, false);
+               return;
             }
 
             Log.Transaction("Checking if logistican has a logistiker connected");
@@ -1077,8 +1083,8 @@ namespace Draderel.Logistican {
             // Without any dialog, the weight is computed here in grams. It is the extra weight
             // plus each shipped article's shipping weight (or article weight if unset) × amount,
             // rounded up. For example, 0.2 kg extra plus 3 × 0.25 kg gives 200 + 750 = 950. The
-            // goods value adds each price once, not per amount. Parcels are never Chosen here as
-            // built, so no parcel weight is added.
+            // goods value adds each price × amount. Parcels are never Chosen here as built, so no
+            // parcel weight is added.
             if (!labelInfo.ShowArticle && !labelInfo.ShowParcel) {
                labelInfo.Weight = Convert.ToInt32(labelInfo.Zusatzgewicht * 1000);
                labelInfo.Warenwert = decimal.Zero;
@@ -1088,7 +1094,7 @@ namespace Draderel.Logistican {
                      float gewicht = article.Artikel.VersandGewicht > 0 ? article.Artikel.VersandGewicht : article.Artikel.ArtikelGewicht;
                      gewicht *= 1000;
                      labelInfo.Weight += Convert.ToInt32(Math.Ceiling(gewicht * article.AmountInParcel));
-                     labelInfo.Warenwert += article.Artikel.Preis;
+                     labelInfo.Warenwert += article.Artikel.Preis * article.AmountInParcel;
                   }
                }
 
@@ -1141,6 +1147,7 @@ namespace Draderel.Logistican {
                   FormApiCommunication.SetSendState(ActionState.Success);
 
                   sent = true;
+                  inProcess = false;
                   labelInfo = success;
 
                // The cash-on-delivery flag is read from the LabelInfo returned by CreateLabel,
@@ -1324,30 +1331,32 @@ namespace Draderel.Logistican {
 		      // wait for the carrier. Each failure retries one day later, then 2, 3, 4 and 6 days
 		      // after the first date. The last attempt passes null as the day, and its failure is
 		      // ignored.
+		      // The thread works on this shipment's date, not on the field a next shipment sets.
+		      DateTime pickupDate = this.pickupDate;
 		      Thread pickup = new Thread(() => {
-                  if (this.pickupDate >= DateTime.Today) {
-                     this.RequestPickup(this.pickupDate, labelInfo, success => {
+                  if (pickupDate >= DateTime.Today) {
+                     this.RequestPickup(pickupDate, labelInfo, success => {
                         /* hier muss nix sein wir müssen nix machen */
                      }, fail => {
-                        this.RequestPickup(this.pickupDate.AddDays(1), labelInfo,
+                        this.RequestPickup(pickupDate.AddDays(1), labelInfo,
                                      success => { }, fail2 => {
-                                                        this.RequestPickup(this.pickupDate.AddDays(2), labelInfo,
+                                                        this.RequestPickup(pickupDate.AddDays(2), labelInfo,
                                                               success => {
                                                                  /* hier muss nix sein wir müssen nix machen */
                                                               },
                                                                      fail3 =>
                                                                      this.RequestPickup(
-                                                                           this.pickupDate.AddDays(3), labelInfo,
+                                                                           pickupDate.AddDays(3), labelInfo,
                                                                            success => {
                                                                               /* hier muss nix sein wir müssen nix machen */
                                                                            }, fail4 =>
                                                                            this.RequestPickup(
-                                                                              this.pickupDate.AddDays(4), labelInfo,
+                                                                              pickupDate.AddDays(4), labelInfo,
                                                                               success => {
                                                                                  /* hier muss nix sein wir müssen nix machen */
                                                                               }, fail5 =>
                                                                               this.RequestPickup(
-                                                                                 this.pickupDate.AddDays(6), labelInfo,
+                                                                                 pickupDate.AddDays(6), labelInfo,
                                                                                  success => {
                                                                                     /* hier muss nix sein wir müssen nix machen */
                                                                                  }, fail6 =>
@@ -1511,12 +1520,11 @@ namespace Draderel.Logistican {
                                  string line = File.ReadAllText(TAdressExportVorlage.WawiExportPfad);
                                  
                                  // Entries are removed the same way they were matched in the
-                                 // workstation check: the customer number or "_A" plus the
-                                 // delivery note number, each followed by "\r" (put back after
-                                 // the last line, which Trim cut). The regex then drops blank
+                                 // workstation check: whole lines equal to the customer number or
+                                 // "_A" plus the delivery note number. The regex then drops blank
                                  // lines and any remaining carriage returns.
-                                 line = (line.Trim() + "\r").Replace(kundenNr + "\r", string.Empty);
-                                 line = (line.Trim() + "\r").Replace("_A" + tLieferschein.LieferscheinNr + "\r", string.Empty);
+                                 line = Regex.Replace(line, "^" + Regex.Escape(kundenNr) + "\r?$", string.Empty, RegexOptions.Multiline);
+                                 line = Regex.Replace(line, "^" + Regex.Escape("_A" + tLieferschein.LieferscheinNr) + "\r?$", string.Empty, RegexOptions.Multiline);
 
                                  line = Regex.Replace(line, @"^\s*$\n|\r", string.Empty, RegexOptions.Multiline);
 
@@ -1533,10 +1541,9 @@ namespace Draderel.Logistican {
                               if (TVersion.GetVersion(this.wawi, this.Shop) < JtlConnector.MinVersion && Directory.Exists(Path.GetDirectoryName(TExportVorlage.WmsExportPfad)) && File.Exists(TExportVorlage.WmsExportPfad)) {
                                  string line = File.ReadAllText(TExportVorlage.WmsExportPfad);
                                  
-                                 // The WMS export line is removed without a trailing "\r",
-                                 // matching the check that compared whole lines to the customer
-                                 // number.
-                                 line = line.Trim().Replace(kundenNr, string.Empty);
+                                 // Only whole lines equal to the customer number are removed,
+                                 // matching the check that compared whole lines to it.
+                                 line = Regex.Replace(line.Trim(), "^" + Regex.Escape(kundenNr) + "\r?$", string.Empty, RegexOptions.Multiline);
 
                                  line = Regex.Replace(line, @"^\s*$\n|\r", string.Empty, RegexOptions.Multiline);
 
@@ -1591,6 +1598,11 @@ namespace Draderel.Logistican {
          }
          catch (Exception ex) {
             Log.Warning(ex);
+         }
+         finally {
+            if (inProcess) {
+               ExceptionUtils.DoCatched(() => ULabel.ResetInProcess(this.unicorn, this.Shop, versandInfo.WawiId));
+            }
          }
 
          /* 

@@ -52,6 +52,7 @@ namespace Backend.Tests
         private readonly DatabaseConnector wawi = new DatabaseConnector();
         private readonly ShopSettings settings;
         private readonly UShop shop = new UShop { Id = Id, ShopId = Id };
+        private readonly NewTable.TLogistik logistik = new NewTable.TLogistik { Id = Id, Name = "DHL" };
         private readonly NewTable.TVersandart versandart = new NewTable.TVersandart { Id = Id, Name = "DHL Paket", ZusatzGewicht = 0.1m };
         private readonly NewTable.TArtikel artikel = new NewTable.TArtikel { Id = Id, ArtNr = "T-1", VKNetto = 10m, Gewicht = 0.35f, ArtGewicht = 0.3f };
         private readonly NewTable.TBestellungEckDaten eckDaten = new NewTable.TBestellungEckDaten { BestellungId = Id, Wert = 20m, Zahlung = 0m, Waehrung = "EUR" };
@@ -87,7 +88,7 @@ namespace Backend.Tests
             Save(wawi, new TVersion { Version = version });
             wawi.Execute("DELETE FROM [tWaehrung] WHERE [cStandard] = @p0", "Y");
             Save(wawi, new TWaehrung { Id = Id, EAMapping = "EUR", Standard = "Y" },
-                new NewTable.TLogistik { Id = Id, Name = "DHL" },
+                logistik,
                 versandart,
                 new NewTable.TZahlungsart { Id = Id, Name = "Rechnung" },
                 new NewTable.TLieferadresse { Id = Id, Vorname = "Erika", Name = "Muster", Strasse = "Heidestr. 17", PLZ = "51147", Ort = "Köln", Land = "DE" },
@@ -190,6 +191,20 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void RefusedCarrierEndsInOnErrorAndFreesTheShipment()
+        {
+            settings.LogisticanAllowedLogistiker = new List<string> { "ups" };
+            Run(out List<ItemError> errors, out _);
+            Assert.Equal(ItemError.Logistican.LogistikerNotAllowed.Message, errors.Single().Message);
+            Assert.False(ULabel.IsInProcess(unicorn, shop, Id));
+
+            logistik.Name = "Gruppenversand";
+            Run(out errors, out _);
+            Assert.Equal(ItemError.Logistican.LogistikerNotFound.Message, errors.Single().Message);
+            Assert.False(ULabel.IsInProcess(unicorn, shop, Id));
+        }
+
+        [Fact]
         public void TheWawiVersionChoosesTheLayout()
         {
             var position = new TVersandPos { Versand = Id, LieferscheinPos = Id, Anzahl = 1 };
@@ -241,7 +256,7 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void WeightWithoutDialogFallsBackToArticleWeightAndRoundsUp()
+        public void WeightAndGoodsValueWithoutDialogCountEveryPiece()
         {
             versandart.ZusatzGewicht = 0.2m;
             artikel.Gewicht = 0;
@@ -249,6 +264,7 @@ namespace Backend.Tests
             anzahl = 3;
             Carrier carrier = Run(out _, out _);
             Assert.Equal(200 + 751, carrier.Sent.Weight);
+            Assert.Equal(30m, carrier.Sent.Warenwert);
         }
 
         [Fact]

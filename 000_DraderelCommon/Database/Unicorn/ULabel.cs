@@ -56,6 +56,15 @@ namespace Draderel.Common.Database.Unicorn
             Set(unicorn, shop, versandId, LabelStatus.Printed, label => label.Pdf = pdf);
         }
 
+        /// <summary>
+        /// Takes back the in-process mark of a run that ended without a label; a label printed or
+        /// aborted meanwhile stays.
+        /// </summary>
+        public static void ResetInProcess(DatabaseConnector unicorn, UShop shop, long versandId)
+        {
+            unicorn.Execute("DELETE FROM [ULabel] WHERE [ShopId] = @p0 AND [VersandId] = @p1 AND [Status] = @p2", shop.Id, versandId, (int)LabelStatus.InProcess);
+        }
+
         private static ULabel Get(DatabaseConnector unicorn, UShop shop, long versandId)
         {
             return unicorn.Select<ULabel>().Where(Columns.ShopId, shop.Id).Where(Columns.VersandId, versandId).ExecuteFirst();
