@@ -115,18 +115,16 @@ namespace Draderel.Utils
 		/// </summary>
 		public static string Implode<T>(this T[] array, string delimiter)
 		{
-			string s = "";
 			if (array == null || array.Length == 0)
 			{
-				return s;
+				return "";
 			}
 			StringBuilder sb = new StringBuilder();
 			array.ToList().ForEach(delegate (T a)
 			{
 				sb.Append(a).Append(delimiter);
 			});
-			s = sb.ToString(0, sb.Length - delimiter.Length).TrimEnd(new char[] { ',', ' ' });
-			return s;
+			return sb.ToString(0, sb.Length - delimiter.Length).TrimEnd(new char[] { ',', ' ' });
 		}
 
 		public static string Implode<T>(this List<T> list)
@@ -136,18 +134,16 @@ namespace Draderel.Utils
 
 		public static string Implode<T>(this List<T> list, string delimiter)
 		{
-			string s = "";
 			if (list == null || list.Count == 0)
 			{
-				return s;
+				return "";
 			}
 			StringBuilder sb = new StringBuilder();
 			list.ForEach(delegate (T a)
 			{
 				sb.Append(a).Append(delimiter);
 			});
-			s = sb.ToString(0, sb.Length - delimiter.Length).TrimEnd(new char[] { ' ', ',' });
-			return s;
+			return sb.ToString(0, sb.Length - delimiter.Length).TrimEnd(new char[] { ' ', ',' });
 		}
 
 		/// <summary>
@@ -157,7 +153,7 @@ namespace Draderel.Utils
 		/// </summary>
 		public static long Combinations<T>(this List<List<T>> lists)
 		{
-			return lists.Aggregate(1L, (long current, List<T> list) => checked(current * (long)list.Count));
+			return lists.Aggregate(1L, (long current, List<T> list) => checked(current * list.Count));
 		}
 		public static List<List<T>> CartesianProduct<T>(this List<List<T>> lists)
 		{
@@ -186,7 +182,6 @@ namespace Draderel.Utils
 		/// </summary>
 		public static bool IsLast<T>(this IEnumerable<T> items, T item)
 		{
-			bool result;
 			using (IEnumerator<T> enumerator = items.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
@@ -197,9 +192,8 @@ namespace Draderel.Utils
 						return !enumerator.MoveNext();
 					}
 				}
-				result = false;
 			}
-			return result;
+			return false;
 		}
 
 		public static bool IsFirst<T>(this IEnumerable<T> items, T item)
@@ -295,8 +289,7 @@ namespace Draderel.Utils
 			var vs = from ss in source.Select(x => new {Index = index++, Value = x })
 				group ss by ss.Index / chunkSize into d 
 				select (from s in d select s.Value).ToList();
-			var ff = vs.ToList();
-			return ff;
+			return vs.ToList();
 		}
 
 		public static List<List<T>> Split<T>(this IList<T> source, int chunkSize)
@@ -305,12 +298,11 @@ namespace Draderel.Utils
 			{
 				return new List<List<T>>() { source.ToList() };
 			}
-			var vs = source
+			return source
 				.Select((x, i) => new IndexedValue<Int32, T>(i, x))
 				.GroupBy(x => x.Index / chunkSize)
 				.Select(x => x.Select(v => v.Value).ToList())
 				.ToList();
-			return vs;
 		}
 
 		private class IndexedValue<A, B>

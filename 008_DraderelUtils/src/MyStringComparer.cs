@@ -16,19 +16,19 @@ namespace Draderel.Utils
 
 		private bool _sortVars;
 
-		private bool _LongerVarFirst;
+		private bool _longerVarFirst;
 
 		private bool _putBack;
 
 		private bool _removeDoubleWhitespaces;
 
-		private float[] _lastmatrix;
+		private float[] _lastMatrix;
 
 		public float[] LastMatrix
 		{
 			get
 			{
-				return _lastmatrix;
+				return _lastMatrix;
 			}
 		}
 
@@ -72,11 +72,11 @@ namespace Draderel.Utils
 		{
 			get
 			{
-				return _LongerVarFirst;
+				return _longerVarFirst;
 			}
 			set
 			{
-				_LongerVarFirst = value;
+				_longerVarFirst = value;
 			}
 		}
 
@@ -128,7 +128,7 @@ namespace Draderel.Utils
 					m[i * cols + j] = best;
 				}
 			}
-			_lastmatrix = m;
+			_lastMatrix = m;
 			float distance = m[m.Length - 1];
 			int longer = System.Math.Max(first.Length, second.Length);
 			if (longer == 0)
@@ -155,7 +155,7 @@ namespace Draderel.Utils
 			if (_sortVars)
 			{
 				string[] vars = s.Split(' ');
-				System.Array.Sort(vars, (a, b) => _LongerVarFirst && a.Length != b.Length ? b.Length - a.Length : string.CompareOrdinal(a, b));
+				System.Array.Sort(vars, (a, b) => _longerVarFirst && a.Length != b.Length ? b.Length - a.Length : string.CompareOrdinal(a, b));
 				s = string.Join(" ", vars);
 			}
 			return s;
