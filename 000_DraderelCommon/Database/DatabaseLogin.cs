@@ -1,5 +1,6 @@
 using Draderel.Common.Utils;
 using MySqlConnector;
+using Newtonsoft.Json;
 
 namespace Draderel.Common.Database
 {
@@ -8,7 +9,7 @@ namespace Draderel.Common.Database
     /// (RegistryAccess): Server, Port, User, Password and the database names UnicornDatabase,
     /// LicenceDatabase and WawiDatabase.
     /// </summary>
-    public partial class DatabaseLogin
+    public class DatabaseLogin
     {
         public string Server { get; set; }
         public int Port { get; set; }
@@ -48,6 +49,16 @@ namespace Draderel.Common.Database
                 return builder.ConnectionString;
             }
         }
+
+        /// <summary>
+        /// The server as the product named it (an SQL Server instance such as "SRV\INST").
+        /// </summary>
+        [JsonIgnore]
+        public string Instance
+        {
+            get { return Server; }
+            set { Server = value; }
+        }
     }
 
     public class UnicornLogin : DatabaseLogin
@@ -66,5 +77,13 @@ namespace Draderel.Common.Database
     public class RegistryMasterLogin : DatabaseLogin
     {
         public RegistryMasterLogin() : base(null, null) { }
+    }
+
+    /// <summary>
+    /// The login of the merchandise system's database (registry value WawiDatabase, default wawi).
+    /// </summary>
+    public class WawiLogin : DatabaseLogin
+    {
+        public WawiLogin() : base("WawiDatabase", "wawi") { }
     }
 }

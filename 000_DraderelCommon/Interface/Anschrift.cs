@@ -3,7 +3,7 @@ namespace Draderel.Interface
     /// <summary>
     /// A person or company with its address, as on a delivery note.
     /// </summary>
-    public partial class Anschrift
+    public class Anschrift
     {
         public string Anrede { get; set; }
         public string Titel { get; set; }
@@ -19,7 +19,7 @@ namespace Draderel.Interface
         public Adresse Adresse { get; set; }
     }
 
-    public partial class Adresse
+    public class Adresse
     {
         public string Straße { get; set; }
         public string Hausnummer { get; set; }

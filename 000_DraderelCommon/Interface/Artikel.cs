@@ -1,9 +1,20 @@
 namespace Draderel.Interface
 {
-    /// <summary>
-    /// Each part's members stand in a partial file of their own.
-    /// </summary>
-    public partial class Artikel
+    public class Artikel
     {
+        public long WawiId { get; set; }
+        public string ArtNr { get; set; }
+        public string Name { get; set; }
+        public decimal Preis { get; set; }
+        public float ArtikelGewicht { get; set; }
+        public float VersandGewicht { get; set; }
+        public string Ean { get; set; }
+
+        /// <summary>
+        /// The fields of an article that a marketplace requires.
+        /// </summary>
+        public enum ArtikelFields
+        {
+        }
     }
 }

@@ -1,9 +1,18 @@
 namespace Draderel.Interface
 {
     /// <summary>
-    /// Each part's members stand in a partial file of their own.
+    /// A category the unicorn database holds (table Kategorie).
     /// </summary>
-    public partial class Kategorie
+    public class Kategorie
     {
+        public int Id { get; set; }
+        public string Name { get; set; }
+
+        /// <summary>
+        /// The fields of a category that a marketplace requires.
+        /// </summary>
+        public enum Fields
+        {
+        }
     }
 }

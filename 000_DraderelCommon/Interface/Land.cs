@@ -7,7 +7,7 @@ namespace Draderel.Interface
     /// <summary>
     /// A country: its ISO 3166 code and its name.
     /// </summary>
-    public partial class Land
+    public class Land
     {
         public string Iso { get; set; }
         public string Name { get; set; }

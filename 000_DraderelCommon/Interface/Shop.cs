@@ -3,7 +3,7 @@ namespace Draderel.Interface
     /// <summary>
     /// The shop an order belongs to, as the interface passes it on.
     /// </summary>
-    public partial class Shop
+    public class Shop
     {
         public int Id { get; set; }
         public int ShopId { get; set; }

@@ -7,7 +7,7 @@ namespace Draderel.Interface
     /// <summary>
     /// A shipment as the interface passes it on: its wawi id and the carrier's name.
     /// </summary>
-    public partial class VersandInfo
+    public class VersandInfo
     {
         public long WawiId { get; set; }
         public string Versanddienstleister { get; set; }

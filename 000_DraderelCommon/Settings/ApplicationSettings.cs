@@ -6,7 +6,7 @@ namespace Draderel.Common.Settings
     /// <summary>
     /// The application's settings: row Id 1 of the unicorn table ApplicationSettings.
     /// </summary>
-    public partial class ApplicationSettings
+    public class ApplicationSettings
     {
         public enum AutoBackupLocations
         {
@@ -25,5 +25,23 @@ namespace Draderel.Common.Settings
         public string FtpBackupPass { get; set; }
         public int FtpBackupPort { get; set; }
         public bool FtpBackupUsePassiv { get; set; }
+
+        public List<MarketplaceSetting> MarketplaceSettings { get; set; }
+        /// <summary>
+        /// Whether the scheduler may flag changed articles (TaskDetectChangeCache).
+        /// </summary>
+        public bool? UpdatesCacheRight { get; set; }
+        /// <summary>
+        /// The name of the wawi shop (WawiShop.ShopName) the scheduler works for.
+        /// </summary>
+        public string WawiKonfigShop { get; set; }
+    }
+
+    /// <summary>
+    /// The access to one marketplace API, kept as JSON in ApplicationSettings.
+    /// </summary>
+    public class MarketplaceSetting
+    {
+        public string MarketplaceApiUrl { get; set; }
     }
 }

@@ -1,6 +1,6 @@
 namespace Draderel.Wawi.JTL
 {
-    public static partial class JtlConnector
+    public static class JtlConnector
     {
         /// <summary>
         /// The first wawi version (1.0) with the new database layout; older databases (0.9.9.x)

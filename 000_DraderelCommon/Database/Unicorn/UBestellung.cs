@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations;
+using Draderel.Interface;
 
 namespace Draderel.Common.Database.Unicorn
 {
@@ -6,7 +7,7 @@ namespace Draderel.Common.Database.Unicorn
     /// An order kept by this installation: a row of the unicorn table UBestellung. BestellNr is
     /// the order's wawi id; Bestellung the whole order, kept as JSON.
     /// </summary>
-    public partial class UBestellung
+    public class UBestellung
     {
         [Key] public int Id { get; set; }
         public int ShopId { get; set; }
@@ -17,6 +18,11 @@ namespace Draderel.Common.Database.Unicorn
         {
             public const string Id = "Id";
             public const string BestellNr = "BestellNr";
+        }
+
+        public static void Save(DatabaseConnector unicorn, UShop shop, Bestellung bestellung)
+        {
+            unicorn.Save(new UBestellung { ShopId = shop.Id, BestellNr = bestellung.WawiId, Bestellung = bestellung });
         }
     }
 }

@@ -6,7 +6,7 @@ namespace Draderel.Common.Database.Unicorn
     /// <summary>
     /// The label state of one wawi shipment of a shop: a row of the unicorn table ULabel.
     /// </summary>
-    public partial class ULabel
+    public class ULabel
     {
         public enum LabelStatus
         {

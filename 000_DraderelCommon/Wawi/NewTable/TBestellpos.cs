@@ -3,7 +3,7 @@ namespace Draderel.Wawi.JTL.NewTable
     /// <summary>
     /// A position of an order (new layout). The same row of tBestellPos as the old layout's.
     /// </summary>
-    public partial class TBestellpos : Table.TBestellpos
+    public class TBestellpos : Table.TBestellpos
     {
     }
 }

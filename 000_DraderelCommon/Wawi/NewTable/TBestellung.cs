@@ -3,7 +3,7 @@ namespace Draderel.Wawi.JTL.NewTable
     /// <summary>
     /// An order (new layout). The same row of tBestellung as the old layout's.
     /// </summary>
-    public partial class TBestellung : Table.TBestellung
+    public class TBestellung : Table.TBestellung
     {
     }
 }

@@ -7,7 +7,7 @@ namespace Draderel.Wawi.JTL.NewTable
     /// The totals of an order (new layout: decimal amounts). A row of the wawi table tBestellungEckDaten.
     /// </summary>
     [Table("tBestellungEckDaten")]
-    public partial class TBestellungEckDaten
+    public class TBestellungEckDaten
     {
         [Key] [Column("kBestellung")] public int BestellungId { get; set; }
         [Column("fWert")] public decimal Wert { get; set; }

@@ -3,7 +3,7 @@ namespace Draderel.Wawi.JTL.NewTable
     /// <summary>
     /// The delivery address of an order (new layout). The same row of tLieferAdresse as the old layout's.
     /// </summary>
-    public partial class TLieferadresse : Table.TLieferadresse
+    public class TLieferadresse : Table.TLieferadresse
     {
     }
 }

@@ -7,7 +7,7 @@ namespace Draderel.Wawi.JTL.NewTable
     /// A delivery note of an order. A row of the wawi table tLieferschein.
     /// </summary>
     [Table("tLieferschein")]
-    public partial class TLieferschein
+    public class TLieferschein
     {
         [Key] [Column("kLieferschein")] public int Id { get; set; }
         [Column("kBestellung")] public int Bestellung { get; set; }

@@ -3,7 +3,7 @@ namespace Draderel.Wawi.JTL.NewTable
     /// <summary>
     /// A position of a delivery note (new layout). The same row of tLieferscheinPos as the old layout's.
     /// </summary>
-    public partial class TLieferscheinPos : Table.TLieferscheinPos
+    public class TLieferscheinPos : Table.TLieferscheinPos
     {
     }
 }

@@ -3,7 +3,7 @@ namespace Draderel.Wawi.JTL.NewTable
     /// <summary>
     /// A carrier (new layout). The same row of tLogistik as the old layout's.
     /// </summary>
-    public partial class TLogistik : Table.TLogistik
+    public class TLogistik : Table.TLogistik
     {
     }
 }

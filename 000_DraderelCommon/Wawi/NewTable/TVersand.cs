@@ -7,7 +7,7 @@ namespace Draderel.Wawi.JTL.NewTable
     /// A shipment in the new layout. A row of the wawi table tVersand.
     /// </summary>
     [Table("tVersand")]
-    public partial class TVersand
+    public class TVersand
     {
         [Key] [Column("kVersand")] public long Id { get; set; }
         [Column("kLieferschein")] public int Lieferschein { get; set; }

@@ -3,7 +3,7 @@ namespace Draderel.Wawi.JTL.NewTable
     /// <summary>
     /// A shipping method (new layout). The same row of tVersandArt as the old layout's.
     /// </summary>
-    public partial class TVersandart : Table.TVersandart
+    public class TVersandart : Table.TVersandart
     {
     }
 }

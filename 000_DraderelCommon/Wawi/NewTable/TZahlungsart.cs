@@ -3,7 +3,7 @@ namespace Draderel.Wawi.JTL.NewTable
     /// <summary>
     /// A payment method (new layout). The same row of tZahlungsart as the old layout's.
     /// </summary>
-    public partial class TZahlungsart : Table.TZahlungsart
+    public class TZahlungsart : Table.TZahlungsart
     {
     }
 }

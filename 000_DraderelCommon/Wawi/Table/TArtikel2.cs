@@ -4,7 +4,7 @@ namespace Draderel.Wawi.JTL.Table
     /// The article row as the old layout's code reads it: the same table tArtikel, so it is a
     /// NewTable.TArtikel and goes wherever one is expected.
     /// </summary>
-    public partial class TArtikel2 : NewTable.TArtikel
+    public class TArtikel2 : NewTable.TArtikel
     {
     }
 }

@@ -8,7 +8,7 @@ namespace Draderel.Wawi.JTL.Table
     /// A user of the wawi. A row of the wawi table tBenutzer.
     /// </summary>
     [Table("tBenutzer")]
-    public partial class TBenutzer
+    public class TBenutzer
     {
         [Key] [Column("kBenutzer")] public long Id { get; set; }
         [Column("cLogin")] public string Login { get; set; }

@@ -7,7 +7,7 @@ namespace Draderel.Wawi.JTL.Table
     /// A part of a bill-of-material order position (old layout). A row of the wawi table tBestellStueckliste.
     /// </summary>
     [Table("tBestellStueckliste")]
-    public partial class TBestellStueckliste
+    public class TBestellStueckliste
     {
         [Key] [Column("kBestellPos")] public int BestellpositionId { get; set; }
         [Key] [Column("kArtikel")] public int Artikel { get; set; }

@@ -7,7 +7,7 @@ namespace Draderel.Wawi.JTL.Table
     /// A position of an order (old layout). A row of the wawi table tBestellPos.
     /// </summary>
     [Table("tBestellPos")]
-    public partial class TBestellpos
+    public class TBestellpos
     {
         [Key] [Column("kBestellPos")] public int Id { get; set; }
         [Column("tArtikel_kArtikel")] public int Artikel_kArtikel { get; set; }

@@ -8,7 +8,7 @@ namespace Draderel.Wawi.JTL.Table
     /// An order (old layout). A row of the wawi table tBestellung.
     /// </summary>
     [Table("tBestellung")]
-    public partial class TBestellung
+    public class TBestellung
     {
         [Key] [Column("kBestellung")] public long Id { get; set; }
         [Column("cBestellNr")] public string BestellNr { get; set; }

@@ -7,7 +7,7 @@ namespace Draderel.Wawi.JTL.Table
     /// The totals of an order (old layout: float amounts). A row of the wawi table tBestellungEckDaten.
     /// </summary>
     [Table("tBestellungEckDaten")]
-    public partial class TBestellungEckDaten
+    public class TBestellungEckDaten
     {
         [Key] [Column("kBestellung")] public int BestellungId { get; set; }
         [Column("fWert")] public float Wert { get; set; }

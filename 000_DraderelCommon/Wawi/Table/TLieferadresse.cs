@@ -7,7 +7,7 @@ namespace Draderel.Wawi.JTL.Table
     /// The delivery address of an order (old layout). A row of the wawi table tLieferAdresse.
     /// </summary>
     [Table("tLieferAdresse")]
-    public partial class TLieferadresse
+    public class TLieferadresse
     {
         [Key] [Column("kLieferAdresse")] public int Id { get; set; }
         [Column("cAnrede")] public string Anrede { get; set; }

@@ -7,7 +7,7 @@ namespace Draderel.Wawi.JTL.Table
     /// A position of a delivery note (old layout). A row of the wawi table tLieferscheinPos.
     /// </summary>
     [Table("tLieferscheinPos")]
-    public partial class TLieferscheinPos
+    public class TLieferscheinPos
     {
         [Key] [Column("kLieferscheinPos")] public int Id { get; set; }
         [Column("kLieferschein")] public int Lieferschein { get; set; }

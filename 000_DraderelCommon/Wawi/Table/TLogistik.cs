@@ -7,7 +7,7 @@ namespace Draderel.Wawi.JTL.Table
     /// A carrier (old layout). A row of the wawi table tLogistik.
     /// </summary>
     [Table("tLogistik")]
-    public partial class TLogistik
+    public class TLogistik
     {
         [Key] [Column("kLogistik")] public int Id { get; set; }
         [Column("cName")] public string Name { get; set; }

@@ -7,7 +7,7 @@ namespace Draderel.Wawi.JTL.Table
     /// A part of an article's bill of material: one row per part of the list Id. A row of the wawi table tStueckliste.
     /// </summary>
     [Table("tStueckliste")]
-    public partial class TStueckliste
+    public class TStueckliste
     {
         [Key] [Column("kStueckliste")] public int Id { get; set; }
         [Key] [Column("kArtikel")] public int Artikel { get; set; }

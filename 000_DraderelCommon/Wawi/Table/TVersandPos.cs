@@ -7,7 +7,7 @@ namespace Draderel.Wawi.JTL.Table
     /// The amount of one delivery note position packed into a shipment; keyed by both. A row of the wawi table tVersandPos.
     /// </summary>
     [Table("tVersandPos")]
-    public partial class TVersandPos
+    public class TVersandPos
     {
         [Key] [Column("kVersand")] public int Versand { get; set; }
         [Key] [Column("kLieferscheinPos")] public int LieferscheinPos { get; set; }

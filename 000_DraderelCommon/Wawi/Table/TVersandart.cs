@@ -7,7 +7,7 @@ namespace Draderel.Wawi.JTL.Table
     /// A shipping method (old layout). A row of the wawi table tVersandArt.
     /// </summary>
     [Table("tVersandArt")]
-    public partial class TVersandart
+    public class TVersandart
     {
         [Key] [Column("kVersandArt")] public int Id { get; set; }
         [Column("cName")] public string Name { get; set; }

@@ -9,7 +9,7 @@ namespace Draderel.Wawi.JTL.Table
     /// The wawi's database version: one row. A row of the wawi table tVersion.
     /// </summary>
     [Table("tVersion")]
-    public partial class TVersion
+    public class TVersion
     {
         [Key] [Column("cVersion")] public string Version { get; set; }
 

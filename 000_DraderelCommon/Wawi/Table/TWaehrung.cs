@@ -8,7 +8,7 @@ namespace Draderel.Wawi.JTL.Table
     /// A currency; the default one has Standard "Y". A row of the wawi table tWaehrung.
     /// </summary>
     [Table("tWaehrung")]
-    public partial class TWaehrung
+    public class TWaehrung
     {
         [Key] [Column("kWaehrung")] public int Id { get; set; }
         [Column("cName")] public string Name { get; set; }

@@ -8,7 +8,7 @@ namespace Draderel.Wawi.JTL.Table
     /// A payment booked on an order. A row of the wawi table tZahlung.
     /// </summary>
     [Table("tZahlung")]
-    public partial class TZahlung
+    public class TZahlung
     {
         [Key] [Column("kZahlung")] public int Id { get; set; }
         [Column("kBestellung")] public int Bestellung { get; set; }

@@ -7,7 +7,7 @@ namespace Draderel.Wawi.JTL.Table
     /// A payment method (old layout). A row of the wawi table tZahlungsart.
     /// </summary>
     [Table("tZahlungsart")]
-    public partial class TZahlungsart
+    public class TZahlungsart
     {
         [Key] [Column("kZahlungsart")] public int Id { get; set; }
         [Column("cName")] public string Name { get; set; }

@@ -2,43 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
-using Draderel.Interface;
 
 namespace Draderel.Common.Utils
 {
-    public static class WaehrungsUtil
-    {
-        /// <summary>
-        /// The currency of an ISO 4217 code ("EUR"); an unknown code gives Unbekannt.
-        /// </summary>
-        public static Waehrung MapFromIso(string iso)
-        {
-            return Enum.TryParse((iso ?? string.Empty).Trim(), true, out Waehrung waehrung) && Enum.IsDefined(typeof(Waehrung), waehrung) ? waehrung : Waehrung.Unbekannt;
-        }
-    }
-
-    public static class MathUtils
-    {
-        public static bool IsApproximatelyEqual(double a, double b, double epsilon)
-        {
-            return Math.Abs(a - b) <= epsilon;
-        }
-    }
-
-    public static class ProxyUtils
-    {
-        /// <summary>
-        /// The system's proxy settings.
-        /// </summary>
-        public static IWebProxy DefaultProxy
-        {
-            get { return WebRequest.GetSystemWebProxy(); }
-        }
-    }
-
     public static class PdfUtils
     {
         /// <summary>

@@ -47,7 +47,7 @@ namespace Draderel.Interface
         FedEx,
         TNT,
         GO,
-        // The carriers of the idealo order interface (part 006), named as IdealoConnector names them.
+        // The carriers of the idealo order interface, named as IdealoConnector names them.
         imex,
         gls,
         dhl,

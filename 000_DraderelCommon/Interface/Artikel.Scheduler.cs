@@ -1,7 +1,0 @@
-namespace Draderel.Interface
-{
-    public partial class Artikel
-    {
-        public string Ean { get; set; }
-    }
-}
