@@ -38,7 +38,7 @@ CREATE TABLE IF NOT EXISTS ULabel (
   Geaendert datetime,
   UNIQUE KEY (ShopId, VersandId)
 );
--- Scheduler (007)
+-- Scheduler
 ALTER TABLE ApplicationSettings ADD COLUMN IF NOT EXISTS MarketplaceSettings text;
 ALTER TABLE ApplicationSettings ADD COLUMN IF NOT EXISTS UpdatesCacheRight tinyint(1);
 ALTER TABLE ApplicationSettings ADD COLUMN IF NOT EXISTS WawiKonfigShop varchar(255);

@@ -153,7 +153,7 @@ CREATE TABLE IF NOT EXISTS tWaehrung (
   `cStandard` varchar(255),
   PRIMARY KEY (`kWaehrung`)
 );
--- Scheduler (007): article type ('ART', 'BAR', 'VARIATION', ...), father article, EAN.
+-- Scheduler: article type ('ART', 'BAR', 'VARIATION', ...), father article, EAN.
 ALTER TABLE tArtikel ADD COLUMN IF NOT EXISTS cTyp varchar(20) NOT NULL DEFAULT 'ART';
 ALTER TABLE tArtikel ADD COLUMN IF NOT EXISTS lVaterID int NOT NULL DEFAULT 0;
 ALTER TABLE tArtikel ADD COLUMN IF NOT EXISTS cBarcode varchar(255);
