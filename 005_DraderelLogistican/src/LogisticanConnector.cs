@@ -171,7 +171,7 @@ namespace Draderel.Logistican {
       /// <summary>
       /// The sound plays asynchronously, so the callback runs without waiting for it to finish.
       /// </summary>
-      private void OnSuccess(object obj, Action<object> onSuccess, bool playSound = true) {
+      private void OnSuccess(object result, Action<object> onSuccess, bool playSound = true) {
          if (playSound) {
             SoundPlayer success = new SoundPlayer {
                Stream = Resources.success
@@ -179,17 +179,17 @@ namespace Draderel.Logistican {
             success.Play();
          }
 
-         onSuccess(obj);
+         onSuccess(result);
       }
 
       private void OnError(List<ItemError> itemErrorList,
                            Action<List<ItemError>> onError,
                            bool playSound = true) {
          if (playSound) {
-            SoundPlayer success = new SoundPlayer {
+            SoundPlayer error = new SoundPlayer {
                Stream = Resources.error
             };
-            success.Play();
+            error.Play();
          }
 
          onError(itemErrorList);
