@@ -364,7 +364,7 @@ namespace Draderel.Logistican {
             long tBestellung_Id = 0;
             long versandArt = 0;
             int zahlungsArt = 0;
-            string kundenNr = string.Empty;
+            string bestellNr = string.Empty;
             string webNr = string.Empty;
             DateTime? erstellt;
             int lieferAdresse = 0;
@@ -384,7 +384,7 @@ namespace Draderel.Logistican {
                tBestellung_Id = tBestellung.Id;
                versandArt = tBestellung.VersandArt_kVersandArt;
                zahlungsArt = tBestellung.ZahlungsArt;
-               kundenNr = tBestellung.BestellNr;
+               bestellNr = tBestellung.BestellNr;
                webNr = tBestellung.InetBestellNr;
                erstellt = tBestellung.Erstellt;
                lieferAdresse = tBestellung.LieferAdresse;
@@ -404,7 +404,7 @@ namespace Draderel.Logistican {
             tBestellung_Id = tBestellung.Id;
             versandArt = tBestellung.VersandArt_kVersandArt;
             zahlungsArt = tBestellung.ZahlungsArt;
-            kundenNr = tBestellung.BestellNr;
+            bestellNr = tBestellung.BestellNr;
             webNr = tBestellung.InetBestellNr;
             erstellt = tBestellung.Erstellt;
             lieferAdresse = tBestellung.LieferAdresse;
@@ -555,7 +555,7 @@ namespace Draderel.Logistican {
             Log.Transaction("Checking if considering workstation");
 
             // When enabled, the shipment must be listed in the wawi address export file as the
-            // customer number or "_A" plus the delivery note number. On old databases, the WMS
+            // order number or "_A" plus the delivery note number. On old databases, the WMS
             // export file is accepted too. Lines are compared whole: ReadLine drops the "\r\n".
             if (this.shopSettings.LogisticanConsiderWorkstation) {
                bool onWorkstation = false;
@@ -565,7 +565,7 @@ namespace Draderel.Logistican {
                      using (StringReader reader = new StringReader(File.ReadAllText(TAdressExportVorlage.WawiExportPfad))) {
                         string line;
                         while ((line = reader.ReadLine()) != null) {
-                           if (line.Equals(kundenNr) || line.Equals("_A" + tLieferschein.LieferscheinNr)) {
+                           if (line.Equals(bestellNr) || line.Equals("_A" + tLieferschein.LieferscheinNr)) {
                               onWorkstation = true;
                               break;
                            }
@@ -585,7 +585,7 @@ namespace Draderel.Logistican {
                         using (StringReader reader = new StringReader(File.ReadAllText(TExportVorlage.WmsExportPfad))) {
                            string line;
                            while ((line = reader.ReadLine()) != null) {
-                              if (line.Equals(kundenNr)) {
+                              if (line.Equals(bestellNr)) {
                                  onWorkstation = true;
                                  break;
                               }
@@ -608,7 +608,7 @@ namespace Draderel.Logistican {
 
             Log.Transaction("Checking if ShopBestellnummer or ShopBestellnummerInterne mapping is used");
             // The shop order number is preferred over the internal one when present.
-            labelInfo.ReferenzNummer = webNr.HasContent() ? webNr : kundenNr;
+            labelInfo.ReferenzNummer = webNr.HasContent() ? webNr : bestellNr;
             
             Log.Transaction("Preparing order object");
             bestellung.Shop = this.Shop.Convert();
@@ -1520,10 +1520,10 @@ namespace Draderel.Logistican {
                                  string line = File.ReadAllText(TAdressExportVorlage.WawiExportPfad);
                                  
                                  // Entries are removed the same way they were matched in the
-                                 // workstation check: whole lines equal to the customer number or
+                                 // workstation check: whole lines equal to the order number or
                                  // "_A" plus the delivery note number. The regex then drops blank
                                  // lines and any remaining carriage returns.
-                                 line = Regex.Replace(line, "^" + Regex.Escape(kundenNr) + "\r?$", string.Empty, RegexOptions.Multiline);
+                                 line = Regex.Replace(line, "^" + Regex.Escape(bestellNr) + "\r?$", string.Empty, RegexOptions.Multiline);
                                  line = Regex.Replace(line, "^" + Regex.Escape("_A" + tLieferschein.LieferscheinNr) + "\r?$", string.Empty, RegexOptions.Multiline);
 
                                  line = Regex.Replace(line, @"^\s*$\n|\r", string.Empty, RegexOptions.Multiline);
@@ -1541,9 +1541,9 @@ namespace Draderel.Logistican {
                               if (TVersion.GetVersion(this.wawi, this.Shop) < JtlConnector.MinVersion && Directory.Exists(Path.GetDirectoryName(TExportVorlage.WmsExportPfad)) && File.Exists(TExportVorlage.WmsExportPfad)) {
                                  string line = File.ReadAllText(TExportVorlage.WmsExportPfad);
                                  
-                                 // Only whole lines equal to the customer number are removed,
+                                 // Only whole lines equal to the order number are removed,
                                  // matching the check that compared whole lines to it.
-                                 line = Regex.Replace(line.Trim(), "^" + Regex.Escape(kundenNr) + "\r?$", string.Empty, RegexOptions.Multiline);
+                                 line = Regex.Replace(line.Trim(), "^" + Regex.Escape(bestellNr) + "\r?$", string.Empty, RegexOptions.Multiline);
 
                                  line = Regex.Replace(line, @"^\s*$\n|\r", string.Empty, RegexOptions.Multiline);
 
