@@ -1517,41 +1517,41 @@ namespace Draderel.Logistican {
                            try {
                               //Delete workstation entry:
                               if (Directory.Exists(Path.GetDirectoryName(TAdressExportVorlage.WawiExportPfad)) && File.Exists(TAdressExportVorlage.WawiExportPfad)) {
-                                 string line = File.ReadAllText(TAdressExportVorlage.WawiExportPfad);
+                                 string content = File.ReadAllText(TAdressExportVorlage.WawiExportPfad);
                                  
                                  // Entries are removed the same way they were matched in the
                                  // workstation check: whole lines equal to the order number or
                                  // "_A" plus the delivery note number. The regex then drops blank
                                  // lines and any remaining carriage returns.
-                                 line = Regex.Replace(line, "^" + Regex.Escape(bestellNr) + "\r?$", string.Empty, RegexOptions.Multiline);
-                                 line = Regex.Replace(line, "^" + Regex.Escape("_A" + tLieferschein.LieferscheinNr) + "\r?$", string.Empty, RegexOptions.Multiline);
+                                 content = Regex.Replace(content, "^" + Regex.Escape(bestellNr) + "\r?$", string.Empty, RegexOptions.Multiline);
+                                 content = Regex.Replace(content, "^" + Regex.Escape("_A" + tLieferschein.LieferscheinNr) + "\r?$", string.Empty, RegexOptions.Multiline);
 
-                                 line = Regex.Replace(line, @"^\s*$\n|\r", string.Empty, RegexOptions.Multiline);
+                                 content = Regex.Replace(content, @"^\s*$\n|\r", string.Empty, RegexOptions.Multiline);
 
                                  // A file left with at most one character is deleted rather than
                                  // rewritten, so an empty export file does not remain.
-                                 if (line.Length <= 1) {
+                                 if (content.Length <= 1) {
                                     File.Delete(TAdressExportVorlage.WawiExportPfad);
                                  }
                                  else {
-                                    File.WriteAllText(TAdressExportVorlage.WawiExportPfad, line);
+                                    File.WriteAllText(TAdressExportVorlage.WawiExportPfad, content);
                                  }
                               }
 
                               if (TVersion.GetVersion(this.wawi, this.Shop) < JtlConnector.MinVersion && Directory.Exists(Path.GetDirectoryName(TExportVorlage.WmsExportPfad)) && File.Exists(TExportVorlage.WmsExportPfad)) {
-                                 string line = File.ReadAllText(TExportVorlage.WmsExportPfad);
+                                 string content = File.ReadAllText(TExportVorlage.WmsExportPfad);
                                  
                                  // Only whole lines equal to the order number are removed,
                                  // matching the check that compared whole lines to it.
-                                 line = Regex.Replace(line.Trim(), "^" + Regex.Escape(bestellNr) + "\r?$", string.Empty, RegexOptions.Multiline);
+                                 content = Regex.Replace(content.Trim(), "^" + Regex.Escape(bestellNr) + "\r?$", string.Empty, RegexOptions.Multiline);
 
-                                 line = Regex.Replace(line, @"^\s*$\n|\r", string.Empty, RegexOptions.Multiline);
+                                 content = Regex.Replace(content, @"^\s*$\n|\r", string.Empty, RegexOptions.Multiline);
 
-                                 if (line.Length <= 1) {
+                                 if (content.Length <= 1) {
                                     File.Delete(TExportVorlage.WmsExportPfad);
                                  }
                                  else {
-                                    File.WriteAllText(TExportVorlage.WmsExportPfad, line);
+                                    File.WriteAllText(TExportVorlage.WmsExportPfad, content);
                                  }
                               }
                            }
