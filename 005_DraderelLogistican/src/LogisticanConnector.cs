@@ -1435,11 +1435,11 @@ namespace Draderel.Logistican {
                   }
 
                   try {
-                     using (WebClient c = new WebClient { Proxy = ProxyUtils.DefaultProxy }) {
+                     using (WebClient client = new WebClient { Proxy = ProxyUtils.DefaultProxy }) {
                         // A failed download is only logged. The file check below then skips the
                         // stored PDF, printing and workstation cleanup, but the order save and
                         // success still follow.
-                        c.DownloadFile(labelInfo.LabelUrl, tmpFile);
+                        client.DownloadFile(labelInfo.LabelUrl, tmpFile);
                      }
                   }
                   catch (WebException ex) {
@@ -1465,7 +1465,7 @@ namespace Draderel.Logistican {
                            PdfUtils.Print(tmpFile);
 				         }
 				         else {
-				            string name = string.Empty;
+				            string printer = string.Empty;
 
 				            // The page size picks the printer from the registry for A4, A5 or A6.
 				            // Any other size, or a missing registry value, falls back to the
@@ -1473,20 +1473,20 @@ namespace Draderel.Logistican {
 				            PageSize size = PdfSize.Get(tmpFile);
 
 				            try {
-				               if (size == PageSize.A4) name =
+				               if (size == PageSize.A4) printer =
 					               RegistryAccess.Get()["LogisticanStandardLabelPrinter"];
 
-				               if (size == PageSize.A5) name =
+				               if (size == PageSize.A5) printer =
 					               RegistryAccess.Get()["LogisticanA5LabelPrinter"];
 
-				               if (size == PageSize.A6) name =
+				               if (size == PageSize.A6) printer =
 					               RegistryAccess.Get()["LogisticanA6LabelPrinter"];
 				            }
 				            catch { }
 
 
-               if (name.HasContent()) {
-					            PdfUtils.Print(tmpFile,name);
+               if (printer.HasContent()) {
+					            PdfUtils.Print(tmpFile,printer);
 				         }
 				         else {
 					         PdfUtils.Print(tmpFile);
