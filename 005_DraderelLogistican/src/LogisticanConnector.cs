@@ -747,8 +747,8 @@ namespace Draderel.Logistican {
                                                                                   new List<Features>(), 1);
 
                                  labelInfo.Articles.Add(new LabelArticle {
-                                    MaxPossibleAmount = Convert.ToInt32(Convert.ToInt32(versandPosition.Anzahl) * Convert.ToInt32(tBestellStueckliste.Anzahl)),
-                                    AmountInParcel = Convert.ToInt32(Convert.ToInt32(versandPosition.Anzahl) * Convert.ToInt32(tBestellStueckliste.Anzahl)),
+                                    MaxPossibleAmount = Convert.ToInt32(versandPosition.Anzahl) * Convert.ToInt32(tBestellStueckliste.Anzahl),
+                                    AmountInParcel = Convert.ToInt32(versandPosition.Anzahl) * Convert.ToInt32(tBestellStueckliste.Anzahl),
                                     LieferscheinPos = lieferscheinPos.Id,
                                     Artikel = article
                                  });
@@ -822,7 +822,7 @@ namespace Draderel.Logistican {
                                                                                   new List<Features>(), 1);
 
                                  labelInfo.Articles.Add(new LabelArticle {
-                                    MaxPossibleAmount = Convert.ToInt32(Convert.ToInt32(lieferscheinPos.Anzahl) * Convert.ToInt32(tBestellStueckliste.Anzahl)),
+                                    MaxPossibleAmount = Convert.ToInt32(lieferscheinPos.Anzahl) * Convert.ToInt32(tBestellStueckliste.Anzahl),
                                     LieferscheinPos = lieferscheinPos.Id,
                                     Artikel = article
                                  });
@@ -842,13 +842,11 @@ namespace Draderel.Logistican {
                                                                                new List<Features>(), 1);
                               article.Preis = Convert.ToDecimal(bestellPos.VKNetto);
 
-                             LabelArticle tmparticle = new LabelArticle {
+                             labelInfo.Articles.Add(new LabelArticle {
                               MaxPossibleAmount = Convert.ToInt32(lieferscheinPos.Anzahl), 
                               LieferscheinPos = lieferscheinPos.Id,
                               Artikel = article
-                           };
-
-                               labelInfo.Articles.Add(tmparticle);
+                           });
                            }
                         }
                      }
@@ -941,7 +939,7 @@ namespace Draderel.Logistican {
                                                                                   new List<Features>(), 1);
 
                                  labelInfo.Articles.Add(new LabelArticle {
-                                    MaxPossibleAmount = Convert.ToInt32(Convert.ToInt32(lieferscheinPos.Anzahl) * Convert.ToInt32(tBestellStueckliste.Anzahl)),
+                                    MaxPossibleAmount = Convert.ToInt32(lieferscheinPos.Anzahl) * Convert.ToInt32(tBestellStueckliste.Anzahl),
                                     LieferscheinPos = lieferscheinPos.Id,
                                     Artikel = article
                                  });
@@ -960,13 +958,11 @@ namespace Draderel.Logistican {
                                                                             new List<Features>(), 1);
                            article.Preis = Convert.ToDecimal(bestellPos.VKNetto);
 
-                           LabelArticle tmparticle = new LabelArticle {
+                           labelInfo.Articles.Add(new LabelArticle {
                               MaxPossibleAmount = Convert.ToInt32(lieferscheinPos.Anzahl), 
                               LieferscheinPos = lieferscheinPos.Id,
                               Artikel = article
-                           };
-
-                           labelInfo.Articles.Add(tmparticle);
+                           });
                         }
                      }
                   }
