@@ -1003,7 +1003,7 @@ namespace Draderel.Logistican {
             Log.Transaction("Retrieving all available parcel configurations");
             List<Parcel> parcelList = new List<Parcel>();
             foreach (Paket paket in this.shopSettings.LogisticanParcel) {
-               Parcel tmp = new Parcel {
+               Parcel parcel = new Parcel {
                   Active = true,
                   Height = paket.Height,
                   With = paket.With,
@@ -1016,43 +1016,43 @@ namespace Draderel.Logistican {
                // first image.
                switch (paket.PictureId) {
                   case 2:
-                     tmp.Picture = Draderel.Common.Properties.Resources.paket2;
+                     parcel.Picture = Draderel.Common.Properties.Resources.paket2;
                      break;
                   case 3:
-                     tmp.Picture = Draderel.Common.Properties.Resources.paket3;
+                     parcel.Picture = Draderel.Common.Properties.Resources.paket3;
                      break;
                   case 4:
-                     tmp.Picture = Draderel.Common.Properties.Resources.paket4;
+                     parcel.Picture = Draderel.Common.Properties.Resources.paket4;
                      break;
                   case 5:
-                     tmp.Picture = Draderel.Common.Properties.Resources.paket5;
+                     parcel.Picture = Draderel.Common.Properties.Resources.paket5;
                      break;
                   case 6:
-                     tmp.Picture = Draderel.Common.Properties.Resources.paket6;
+                     parcel.Picture = Draderel.Common.Properties.Resources.paket6;
                      break;
                   case 7:
-                     tmp.Picture = Draderel.Common.Properties.Resources.paket7;
+                     parcel.Picture = Draderel.Common.Properties.Resources.paket7;
                      break;
                   case 8:
-                     tmp.Picture = Draderel.Common.Properties.Resources.paket8;
+                     parcel.Picture = Draderel.Common.Properties.Resources.paket8;
                      break;
                   case 9:
-                     tmp.Picture = Draderel.Common.Properties.Resources.paket9;
+                     parcel.Picture = Draderel.Common.Properties.Resources.paket9;
                      break;
                   case 10:
-                     tmp.Picture = Draderel.Common.Properties.Resources.paket10;
+                     parcel.Picture = Draderel.Common.Properties.Resources.paket10;
                      break;
                   case 11:
-                     tmp.Picture = Draderel.Common.Properties.Resources.paket11;
+                     parcel.Picture = Draderel.Common.Properties.Resources.paket11;
                      break;
                   case 12:
-                     tmp.Picture = Draderel.Common.Properties.Resources.paket12;
+                     parcel.Picture = Draderel.Common.Properties.Resources.paket12;
                      break;
                   default:
-                     tmp.Picture = Draderel.Common.Properties.Resources.paket1;
+                     parcel.Picture = Draderel.Common.Properties.Resources.paket1;
                      break;
                }
-               parcelList.Add(tmp);
+               parcelList.Add(parcel);
             }
             labelInfo.Parcels = parcelList.ToArray();
 
@@ -1260,12 +1260,12 @@ namespace Draderel.Logistican {
                         Log.Warning(ex);
                   }
                }
-		      }, Errors=>{
+		      }, errors=>{
                   FormApiCommunication.SetSendState(ActionState.Fail);
                   
                   StringBuilder allErrors = new StringBuilder();
                   
-                  foreach (Draderel.Interface.Exceptions.ItemError error in Errors) {
+                  foreach (ItemError error in errors) {
                      allErrors.AppendLine(error.Message);
 
                   }
