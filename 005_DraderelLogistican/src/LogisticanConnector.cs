@@ -1219,36 +1219,36 @@ namespace Draderel.Logistican {
                      try {
                         Log.Info("Set order Nachnahme");
                      if (TVersion.GetVersion(this.wawi, this.Shop) < JtlConnector.MinVersion) {
-                        TBestellungEckDaten ownOrder = 
+                        TBestellungEckDaten bestellungEckDaten = 
                            this.wawi.Select<TBestellungEckDaten>()
                                .Where(TBestellungEckDaten.Columns.BestellungId, tBestellung_Id)
                                .ExecuteFirst();
 
-                        if (ownOrder == null) {
+                        if (bestellungEckDaten == null) {
                            this.OnError(ItemError.Logistican.BestellungNotFound.ToList(), onError);
                            return;
                         }
 
                         // The old layout stores the paid amount as float and the new layout as
                         // decimal, hence the different casts of the same value.
-                        ownOrder.Zahlung = (float) success.NachnahmeWert;
+                        bestellungEckDaten.Zahlung = (float) success.NachnahmeWert;
 
-                        this.wawi.Update(ownOrder).Execute();
+                        this.wawi.Update(bestellungEckDaten).Execute();
                      }
                      else {
-                        NewTable.TBestellungEckDaten ownOrder =
+                        NewTable.TBestellungEckDaten bestellungEckDaten =
                            this.wawi.Select<NewTable.TBestellungEckDaten>()
                                .Where(NewTable.TBestellungEckDaten.Columns.BestellungId, tBestellung_Id)
                                .ExecuteFirst();
 
-                        if (ownOrder == null) {
+                        if (bestellungEckDaten == null) {
                            this.OnError(ItemError.Logistican.BestellungNotFound.ToList(), onError);
                            return;
                         }
 
-                        ownOrder.Zahlung = (decimal) success.NachnahmeWert;
+                        bestellungEckDaten.Zahlung = (decimal) success.NachnahmeWert;
 
-                        this.wawi.Update(ownOrder).Execute();
+                        this.wawi.Update(bestellungEckDaten).Execute();
                      }
                      }
                      catch(Exception ex)
