@@ -256,7 +256,7 @@ namespace Draderel.Logistican {
 
             Log.Transaction("Retrieving logistican from shipment");
 
-            string unicornLogistiker;
+            string logistikerName;
 
             // Databases older than MinVersion use the old table layouts, so every lookup below
             // branches on the version.
@@ -267,7 +267,7 @@ namespace Draderel.Logistican {
                TLogistik tablelogistiker = this.wawi.Select<TLogistik>().Where(TLogistik.Columns.Id, tVersand.Logistik).ExecuteFirst();
 
                if (tablelogistiker != null) {
-                  unicornLogistiker = tablelogistiker.Name;
+                  logistikerName = tablelogistiker.Name;
                }
                else {
                   this.OnError(ItemError.Logistican.LogistikerNotFound.ToList(), onError, false);
@@ -284,7 +284,7 @@ namespace Draderel.Logistican {
                   JLogistik tablelogistiker = this.wawi.Select<JLogistik>().Where(JLogistik.Columns.Id, tVersand.Logistik).ExecuteFirst();
 
                   if (tablelogistiker != null) {
-                     unicornLogistiker = tablelogistiker.Name;
+                     logistikerName = tablelogistiker.Name;
                   }
                   else {
                      this.OnError(ItemError.Logistican.LogistikerNotFound.ToList(), onError, false);
@@ -297,7 +297,7 @@ namespace Draderel.Logistican {
                   VersandInfo info = tVersand.ToVersandInfo(this.wawi, "", tLieferschein.Bestellung, this.Shop);
 
                   if (info.Versanddienstleister.HasContent()) {
-                     unicornLogistiker = info.Versanddienstleister;
+                     logistikerName = info.Versanddienstleister;
                   }
                   else {
                      this.OnError(ItemError.Logistican.LogistikerNotFound.ToList(), onError, false);
@@ -309,13 +309,13 @@ namespace Draderel.Logistican {
             Log.Transaction("Retrieving carrier from logistican");
             // The carrier enum is mapped from the name. The loop and the allow list below accept
             // either the raw name or the enum name.
-            VersandDienstleister dienstleister = new VersandInfo { Versanddienstleister = unicornLogistiker }.TryMapVersandDienstleister();
+            VersandDienstleister dienstleister = new VersandInfo { Versanddienstleister = logistikerName }.TryMapVersandDienstleister();
             
             Log.Transaction("Retrieving all supported logistikers");
             // The first logistiker matching either name wins. If none matches, the shipment is
             // refused: its logistiker is not found.
             foreach (ILogistiker logistiker in LogistikerUtils.GetAllLogistiker(this.Shop)) {
-               if (logistiker.IsLogistiker(unicornLogistiker)) {
+               if (logistiker.IsLogistiker(logistikerName)) {
                   labelInfo.Logistiker = logistiker;
                   break;
                }
@@ -344,7 +344,7 @@ namespace Draderel.Logistican {
 
             // The comparison ignores case. An empty allow list rejects every carrier.
             foreach (string allowedLogistiker in allowedLogistikers) {
-               if (allowedLogistiker.ToLower().Equals(unicornLogistiker.ToLower().ToLower())) {
+               if (allowedLogistiker.ToLower().Equals(logistikerName.ToLower())) {
                   contains = true;
                   break;
                }
