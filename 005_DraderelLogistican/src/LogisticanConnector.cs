@@ -171,7 +171,7 @@ namespace Draderel.Logistican {
       /// <summary>
       /// The sound plays asynchronously, so the callback runs without waiting for it to finish.
       /// </summary>
-      private void OnSuccess(object obj, Action<object> onSuccess, bool playSound = true) {
+      private void OnSuccess(object result, Action<object> onSuccess, bool playSound = true) {
          if (playSound) {
             SoundPlayer success = new SoundPlayer {
                Stream = Resources.success
@@ -179,17 +179,17 @@ namespace Draderel.Logistican {
             success.Play();
          }
 
-         onSuccess(obj);
+         onSuccess(result);
       }
 
       private void OnError(List<ItemError> itemErrorList,
                            Action<List<ItemError>> onError,
                            bool playSound = true) {
          if (playSound) {
-            SoundPlayer success = new SoundPlayer {
+            SoundPlayer error = new SoundPlayer {
                Stream = Resources.error
             };
-            success.Play();
+            error.Play();
          }
 
          onError(itemErrorList);
@@ -256,7 +256,7 @@ namespace Draderel.Logistican {
 
             Log.Transaction("Retrieving logistican from shipment");
 
-            string unicornLogistiker;
+            string logistikerName;
 
             // Databases older than MinVersion use the old table layouts, so every lookup below
             // branches on the version.
@@ -267,7 +267,7 @@ namespace Draderel.Logistican {
                TLogistik tablelogistiker = this.wawi.Select<TLogistik>().Where(TLogistik.Columns.Id, tVersand.Logistik).ExecuteFirst();
 
                if (tablelogistiker != null) {
-                  unicornLogistiker = tablelogistiker.Name;
+                  logistikerName = tablelogistiker.Name;
                }
                else {
                   this.OnError(ItemError.Logistican.LogistikerNotFound.ToList(), onError, false);
@@ -284,7 +284,7 @@ namespace Draderel.Logistican {
                   JLogistik tablelogistiker = this.wawi.Select<JLogistik>().Where(JLogistik.Columns.Id, tVersand.Logistik).ExecuteFirst();
 
                   if (tablelogistiker != null) {
-                     unicornLogistiker = tablelogistiker.Name;
+                     logistikerName = tablelogistiker.Name;
                   }
                   else {
                      this.OnError(ItemError.Logistican.LogistikerNotFound.ToList(), onError, false);
@@ -297,7 +297,7 @@ namespace Draderel.Logistican {
                   VersandInfo info = tVersand.ToVersandInfo(this.wawi, "", tLieferschein.Bestellung, this.Shop);
 
                   if (info.Versanddienstleister.HasContent()) {
-                     unicornLogistiker = info.Versanddienstleister;
+                     logistikerName = info.Versanddienstleister;
                   }
                   else {
                      this.OnError(ItemError.Logistican.LogistikerNotFound.ToList(), onError, false);
@@ -309,13 +309,13 @@ namespace Draderel.Logistican {
             Log.Transaction("Retrieving carrier from logistican");
             // The carrier enum is mapped from the name. The loop and the allow list below accept
             // either the raw name or the enum name.
-            VersandDienstleister dienstleister = new VersandInfo { Versanddienstleister = unicornLogistiker }.TryMapVersandDienstleister();
+            VersandDienstleister dienstleister = new VersandInfo { Versanddienstleister = logistikerName }.TryMapVersandDienstleister();
             
             Log.Transaction("Retrieving all supported logistikers");
             // The first logistiker matching either name wins. If none matches, the shipment is
             // refused: its logistiker is not found.
             foreach (ILogistiker logistiker in LogistikerUtils.GetAllLogistiker(this.Shop)) {
-               if (logistiker.IsLogistiker(unicornLogistiker)) {
+               if (logistiker.IsLogistiker(logistikerName)) {
                   labelInfo.Logistiker = logistiker;
                   break;
                }
@@ -344,7 +344,7 @@ namespace Draderel.Logistican {
 
             // The comparison ignores case. An empty allow list rejects every carrier.
             foreach (string allowedLogistiker in allowedLogistikers) {
-               if (allowedLogistiker.ToLower().Equals(unicornLogistiker.ToLower().ToLower())) {
+               if (allowedLogistiker.ToLower().Equals(logistikerName.ToLower())) {
                   contains = true;
                   break;
                }
@@ -364,7 +364,7 @@ namespace Draderel.Logistican {
             long tBestellung_Id = 0;
             long versandArt = 0;
             int zahlungsArt = 0;
-            string kundenNr = string.Empty;
+            string bestellNr = string.Empty;
             string webNr = string.Empty;
             DateTime? erstellt;
             int lieferAdresse = 0;
@@ -384,7 +384,7 @@ namespace Draderel.Logistican {
                tBestellung_Id = tBestellung.Id;
                versandArt = tBestellung.VersandArt_kVersandArt;
                zahlungsArt = tBestellung.ZahlungsArt;
-               kundenNr = tBestellung.BestellNr;
+               bestellNr = tBestellung.BestellNr;
                webNr = tBestellung.InetBestellNr;
                erstellt = tBestellung.Erstellt;
                lieferAdresse = tBestellung.LieferAdresse;
@@ -404,7 +404,7 @@ namespace Draderel.Logistican {
             tBestellung_Id = tBestellung.Id;
             versandArt = tBestellung.VersandArt_kVersandArt;
             zahlungsArt = tBestellung.ZahlungsArt;
-            kundenNr = tBestellung.BestellNr;
+            bestellNr = tBestellung.BestellNr;
             webNr = tBestellung.InetBestellNr;
             erstellt = tBestellung.Erstellt;
             lieferAdresse = tBestellung.LieferAdresse;
@@ -555,7 +555,7 @@ namespace Draderel.Logistican {
             Log.Transaction("Checking if considering workstation");
 
             // When enabled, the shipment must be listed in the wawi address export file as the
-            // customer number or "_A" plus the delivery note number. On old databases, the WMS
+            // order number or "_A" plus the delivery note number. On old databases, the WMS
             // export file is accepted too. Lines are compared whole: ReadLine drops the "\r\n".
             if (this.shopSettings.LogisticanConsiderWorkstation) {
                bool onWorkstation = false;
@@ -565,7 +565,7 @@ namespace Draderel.Logistican {
                      using (StringReader reader = new StringReader(File.ReadAllText(TAdressExportVorlage.WawiExportPfad))) {
                         string line;
                         while ((line = reader.ReadLine()) != null) {
-                           if (line.Equals(kundenNr) || line.Equals("_A" + tLieferschein.LieferscheinNr)) {
+                           if (line.Equals(bestellNr) || line.Equals("_A" + tLieferschein.LieferscheinNr)) {
                               onWorkstation = true;
                               break;
                            }
@@ -585,7 +585,7 @@ namespace Draderel.Logistican {
                         using (StringReader reader = new StringReader(File.ReadAllText(TExportVorlage.WmsExportPfad))) {
                            string line;
                            while ((line = reader.ReadLine()) != null) {
-                              if (line.Equals(kundenNr)) {
+                              if (line.Equals(bestellNr)) {
                                  onWorkstation = true;
                                  break;
                               }
@@ -608,7 +608,7 @@ namespace Draderel.Logistican {
 
             Log.Transaction("Checking if ShopBestellnummer or ShopBestellnummerInterne mapping is used");
             // The shop order number is preferred over the internal one when present.
-            labelInfo.ReferenzNummer = webNr.HasContent() ? webNr : kundenNr;
+            labelInfo.ReferenzNummer = webNr.HasContent() ? webNr : bestellNr;
             
             Log.Transaction("Preparing order object");
             bestellung.Shop = this.Shop.Convert();
@@ -747,8 +747,8 @@ namespace Draderel.Logistican {
                                                                                   new List<Features>(), 1);
 
                                  labelInfo.Articles.Add(new LabelArticle {
-                                    MaxPossibleAmount = Convert.ToInt32(Convert.ToInt32(versandPosition.Anzahl) * Convert.ToInt32(tBestellStueckliste.Anzahl)),
-                                    AmountInParcel = Convert.ToInt32(Convert.ToInt32(versandPosition.Anzahl) * Convert.ToInt32(tBestellStueckliste.Anzahl)),
+                                    MaxPossibleAmount = Convert.ToInt32(versandPosition.Anzahl) * Convert.ToInt32(tBestellStueckliste.Anzahl),
+                                    AmountInParcel = Convert.ToInt32(versandPosition.Anzahl) * Convert.ToInt32(tBestellStueckliste.Anzahl),
                                     LieferscheinPos = lieferscheinPos.Id,
                                     Artikel = article
                                  });
@@ -822,7 +822,7 @@ namespace Draderel.Logistican {
                                                                                   new List<Features>(), 1);
 
                                  labelInfo.Articles.Add(new LabelArticle {
-                                    MaxPossibleAmount = Convert.ToInt32(Convert.ToInt32(lieferscheinPos.Anzahl) * Convert.ToInt32(tBestellStueckliste.Anzahl)),
+                                    MaxPossibleAmount = Convert.ToInt32(lieferscheinPos.Anzahl) * Convert.ToInt32(tBestellStueckliste.Anzahl),
                                     LieferscheinPos = lieferscheinPos.Id,
                                     Artikel = article
                                  });
@@ -842,13 +842,11 @@ namespace Draderel.Logistican {
                                                                                new List<Features>(), 1);
                               article.Preis = Convert.ToDecimal(bestellPos.VKNetto);
 
-                             LabelArticle tmparticle = new LabelArticle {
+                             labelInfo.Articles.Add(new LabelArticle {
                               MaxPossibleAmount = Convert.ToInt32(lieferscheinPos.Anzahl), 
                               LieferscheinPos = lieferscheinPos.Id,
                               Artikel = article
-                           };
-
-                               labelInfo.Articles.Add(tmparticle);
+                           });
                            }
                         }
                      }
@@ -941,7 +939,7 @@ namespace Draderel.Logistican {
                                                                                   new List<Features>(), 1);
 
                                  labelInfo.Articles.Add(new LabelArticle {
-                                    MaxPossibleAmount = Convert.ToInt32(Convert.ToInt32(lieferscheinPos.Anzahl) * Convert.ToInt32(tBestellStueckliste.Anzahl)),
+                                    MaxPossibleAmount = Convert.ToInt32(lieferscheinPos.Anzahl) * Convert.ToInt32(tBestellStueckliste.Anzahl),
                                     LieferscheinPos = lieferscheinPos.Id,
                                     Artikel = article
                                  });
@@ -960,13 +958,11 @@ namespace Draderel.Logistican {
                                                                             new List<Features>(), 1);
                            article.Preis = Convert.ToDecimal(bestellPos.VKNetto);
 
-                           LabelArticle tmparticle = new LabelArticle {
+                           labelInfo.Articles.Add(new LabelArticle {
                               MaxPossibleAmount = Convert.ToInt32(lieferscheinPos.Anzahl), 
                               LieferscheinPos = lieferscheinPos.Id,
                               Artikel = article
-                           };
-
-                           labelInfo.Articles.Add(tmparticle);
+                           });
                         }
                      }
                   }
@@ -1007,7 +1003,7 @@ namespace Draderel.Logistican {
             Log.Transaction("Retrieving all available parcel configurations");
             List<Parcel> parcelList = new List<Parcel>();
             foreach (Paket paket in this.shopSettings.LogisticanParcel) {
-               Parcel tmp = new Parcel {
+               Parcel parcel = new Parcel {
                   Active = true,
                   Height = paket.Height,
                   With = paket.With,
@@ -1020,43 +1016,43 @@ namespace Draderel.Logistican {
                // first image.
                switch (paket.PictureId) {
                   case 2:
-                     tmp.Picture = Draderel.Common.Properties.Resources.paket2;
+                     parcel.Picture = Draderel.Common.Properties.Resources.paket2;
                      break;
                   case 3:
-                     tmp.Picture = Draderel.Common.Properties.Resources.paket3;
+                     parcel.Picture = Draderel.Common.Properties.Resources.paket3;
                      break;
                   case 4:
-                     tmp.Picture = Draderel.Common.Properties.Resources.paket4;
+                     parcel.Picture = Draderel.Common.Properties.Resources.paket4;
                      break;
                   case 5:
-                     tmp.Picture = Draderel.Common.Properties.Resources.paket5;
+                     parcel.Picture = Draderel.Common.Properties.Resources.paket5;
                      break;
                   case 6:
-                     tmp.Picture = Draderel.Common.Properties.Resources.paket6;
+                     parcel.Picture = Draderel.Common.Properties.Resources.paket6;
                      break;
                   case 7:
-                     tmp.Picture = Draderel.Common.Properties.Resources.paket7;
+                     parcel.Picture = Draderel.Common.Properties.Resources.paket7;
                      break;
                   case 8:
-                     tmp.Picture = Draderel.Common.Properties.Resources.paket8;
+                     parcel.Picture = Draderel.Common.Properties.Resources.paket8;
                      break;
                   case 9:
-                     tmp.Picture = Draderel.Common.Properties.Resources.paket9;
+                     parcel.Picture = Draderel.Common.Properties.Resources.paket9;
                      break;
                   case 10:
-                     tmp.Picture = Draderel.Common.Properties.Resources.paket10;
+                     parcel.Picture = Draderel.Common.Properties.Resources.paket10;
                      break;
                   case 11:
-                     tmp.Picture = Draderel.Common.Properties.Resources.paket11;
+                     parcel.Picture = Draderel.Common.Properties.Resources.paket11;
                      break;
                   case 12:
-                     tmp.Picture = Draderel.Common.Properties.Resources.paket12;
+                     parcel.Picture = Draderel.Common.Properties.Resources.paket12;
                      break;
                   default:
-                     tmp.Picture = Draderel.Common.Properties.Resources.paket1;
+                     parcel.Picture = Draderel.Common.Properties.Resources.paket1;
                      break;
                }
-               parcelList.Add(tmp);
+               parcelList.Add(parcel);
             }
             labelInfo.Parcels = parcelList.ToArray();
 
@@ -1223,36 +1219,36 @@ namespace Draderel.Logistican {
                      try {
                         Log.Info("Set order Nachnahme");
                      if (TVersion.GetVersion(this.wawi, this.Shop) < JtlConnector.MinVersion) {
-                        TBestellungEckDaten ownOrder = 
+                        TBestellungEckDaten bestellungEckDaten = 
                            this.wawi.Select<TBestellungEckDaten>()
                                .Where(TBestellungEckDaten.Columns.BestellungId, tBestellung_Id)
                                .ExecuteFirst();
 
-                        if (ownOrder == null) {
+                        if (bestellungEckDaten == null) {
                            this.OnError(ItemError.Logistican.BestellungNotFound.ToList(), onError);
                            return;
                         }
 
                         // The old layout stores the paid amount as float and the new layout as
                         // decimal, hence the different casts of the same value.
-                        ownOrder.Zahlung = (float) success.NachnahmeWert;
+                        bestellungEckDaten.Zahlung = (float) success.NachnahmeWert;
 
-                        this.wawi.Update(ownOrder).Execute();
+                        this.wawi.Update(bestellungEckDaten).Execute();
                      }
                      else {
-                        NewTable.TBestellungEckDaten ownOrder =
+                        NewTable.TBestellungEckDaten bestellungEckDaten =
                            this.wawi.Select<NewTable.TBestellungEckDaten>()
                                .Where(NewTable.TBestellungEckDaten.Columns.BestellungId, tBestellung_Id)
                                .ExecuteFirst();
 
-                        if (ownOrder == null) {
+                        if (bestellungEckDaten == null) {
                            this.OnError(ItemError.Logistican.BestellungNotFound.ToList(), onError);
                            return;
                         }
 
-                        ownOrder.Zahlung = (decimal) success.NachnahmeWert;
+                        bestellungEckDaten.Zahlung = (decimal) success.NachnahmeWert;
 
-                        this.wawi.Update(ownOrder).Execute();
+                        this.wawi.Update(bestellungEckDaten).Execute();
                      }
                      }
                      catch(Exception ex)
@@ -1264,12 +1260,12 @@ namespace Draderel.Logistican {
                         Log.Warning(ex);
                   }
                }
-		      }, Errors=>{
+		      }, errors=>{
                   FormApiCommunication.SetSendState(ActionState.Fail);
                   
                   StringBuilder allErrors = new StringBuilder();
                   
-                  foreach (Draderel.Interface.Exceptions.ItemError error in Errors) {
+                  foreach (ItemError error in errors) {
                      allErrors.AppendLine(error.Message);
 
                   }
@@ -1435,11 +1431,11 @@ namespace Draderel.Logistican {
                   }
 
                   try {
-                     using (WebClient c = new WebClient { Proxy = ProxyUtils.DefaultProxy }) {
+                     using (WebClient client = new WebClient { Proxy = ProxyUtils.DefaultProxy }) {
                         // A failed download is only logged. The file check below then skips the
                         // stored PDF, printing and workstation cleanup, but the order save and
                         // success still follow.
-                        c.DownloadFile(labelInfo.LabelUrl, tmpFile);
+                        client.DownloadFile(labelInfo.LabelUrl, tmpFile);
                      }
                   }
                   catch (WebException ex) {
@@ -1465,7 +1461,7 @@ namespace Draderel.Logistican {
                            PdfUtils.Print(tmpFile);
 				         }
 				         else {
-				            string name = string.Empty;
+				            string printer = string.Empty;
 
 				            // The page size picks the printer from the registry for A4, A5 or A6.
 				            // Any other size, or a missing registry value, falls back to the
@@ -1473,20 +1469,20 @@ namespace Draderel.Logistican {
 				            PageSize size = PdfSize.Get(tmpFile);
 
 				            try {
-				               if (size == PageSize.A4) name =
+				               if (size == PageSize.A4) printer =
 					               RegistryAccess.Get()["LogisticanStandardLabelPrinter"];
 
-				               if (size == PageSize.A5) name =
+				               if (size == PageSize.A5) printer =
 					               RegistryAccess.Get()["LogisticanA5LabelPrinter"];
 
-				               if (size == PageSize.A6) name =
+				               if (size == PageSize.A6) printer =
 					               RegistryAccess.Get()["LogisticanA6LabelPrinter"];
 				            }
 				            catch { }
 
 
-               if (name.HasContent()) {
-					            PdfUtils.Print(tmpFile,name);
+               if (printer.HasContent()) {
+					            PdfUtils.Print(tmpFile,printer);
 				         }
 				         else {
 					         PdfUtils.Print(tmpFile);
@@ -1517,41 +1513,41 @@ namespace Draderel.Logistican {
                            try {
                               //Delete workstation entry:
                               if (Directory.Exists(Path.GetDirectoryName(TAdressExportVorlage.WawiExportPfad)) && File.Exists(TAdressExportVorlage.WawiExportPfad)) {
-                                 string line = File.ReadAllText(TAdressExportVorlage.WawiExportPfad);
+                                 string content = File.ReadAllText(TAdressExportVorlage.WawiExportPfad);
                                  
                                  // Entries are removed the same way they were matched in the
-                                 // workstation check: whole lines equal to the customer number or
+                                 // workstation check: whole lines equal to the order number or
                                  // "_A" plus the delivery note number. The regex then drops blank
                                  // lines and any remaining carriage returns.
-                                 line = Regex.Replace(line, "^" + Regex.Escape(kundenNr) + "\r?$", string.Empty, RegexOptions.Multiline);
-                                 line = Regex.Replace(line, "^" + Regex.Escape("_A" + tLieferschein.LieferscheinNr) + "\r?$", string.Empty, RegexOptions.Multiline);
+                                 content = Regex.Replace(content, "^" + Regex.Escape(bestellNr) + "\r?$", string.Empty, RegexOptions.Multiline);
+                                 content = Regex.Replace(content, "^" + Regex.Escape("_A" + tLieferschein.LieferscheinNr) + "\r?$", string.Empty, RegexOptions.Multiline);
 
-                                 line = Regex.Replace(line, @"^\s*$\n|\r", string.Empty, RegexOptions.Multiline);
+                                 content = Regex.Replace(content, @"^\s*$\n|\r", string.Empty, RegexOptions.Multiline);
 
                                  // A file left with at most one character is deleted rather than
                                  // rewritten, so an empty export file does not remain.
-                                 if (line.Length <= 1) {
+                                 if (content.Length <= 1) {
                                     File.Delete(TAdressExportVorlage.WawiExportPfad);
                                  }
                                  else {
-                                    File.WriteAllText(TAdressExportVorlage.WawiExportPfad, line);
+                                    File.WriteAllText(TAdressExportVorlage.WawiExportPfad, content);
                                  }
                               }
 
                               if (TVersion.GetVersion(this.wawi, this.Shop) < JtlConnector.MinVersion && Directory.Exists(Path.GetDirectoryName(TExportVorlage.WmsExportPfad)) && File.Exists(TExportVorlage.WmsExportPfad)) {
-                                 string line = File.ReadAllText(TExportVorlage.WmsExportPfad);
+                                 string content = File.ReadAllText(TExportVorlage.WmsExportPfad);
                                  
-                                 // Only whole lines equal to the customer number are removed,
+                                 // Only whole lines equal to the order number are removed,
                                  // matching the check that compared whole lines to it.
-                                 line = Regex.Replace(line.Trim(), "^" + Regex.Escape(kundenNr) + "\r?$", string.Empty, RegexOptions.Multiline);
+                                 content = Regex.Replace(content.Trim(), "^" + Regex.Escape(bestellNr) + "\r?$", string.Empty, RegexOptions.Multiline);
 
-                                 line = Regex.Replace(line, @"^\s*$\n|\r", string.Empty, RegexOptions.Multiline);
+                                 content = Regex.Replace(content, @"^\s*$\n|\r", string.Empty, RegexOptions.Multiline);
 
-                                 if (line.Length <= 1) {
+                                 if (content.Length <= 1) {
                                     File.Delete(TExportVorlage.WmsExportPfad);
                                  }
                                  else {
-                                    File.WriteAllText(TExportVorlage.WmsExportPfad, line);
+                                    File.WriteAllText(TExportVorlage.WmsExportPfad, content);
                                  }
                               }
                            }
