@@ -787,7 +787,7 @@ namespace Draderel.Logistican {
                      // Both queries are wrapped so that a failure leaves an empty list instead of
                      // stopping the flow. Their results decide whether splitting is offered and
                      // which other shipments reduce the amounts.
-                     alleVersand = this.wawi.Select<TVersand>().Where(TVersand.Columns.LieferschienID, tVersand.Lieferschein).Where("[cName] <>", TVersand.Columns.Name, string.Empty)
+                     alleVersand = this.wawi.Select<TVersand>().Where(TVersand.Columns.LieferscheinId, tVersand.Lieferschein).Where("[cName] <>", TVersand.Columns.Name, string.Empty)
                                       .WhereRaw("[cName] <>", TVersand.Columns.Name, "'Logistican'").Execute();
                   }
                   catch (Exception ex) {
@@ -796,7 +796,7 @@ namespace Draderel.Logistican {
 
                   try {
                      Log.Transaction("Retrieving shipments above default ID");
-                     alleVersandMoreId = this.wawi.Select<TVersand>().Where(TVersand.Columns.LieferschienID, tVersand.Lieferschein).Where("[cName] <>", TVersand.Columns.Name, "<>", string.Empty)
+                     alleVersandMoreId = this.wawi.Select<TVersand>().Where(TVersand.Columns.LieferscheinId, tVersand.Lieferschein).Where("[cName] <>", TVersand.Columns.Name, "<>", string.Empty)
                                       .WhereRaw("[cName] <>", TVersand.Columns.Name, "'Logistican'").Execute();
                   }
                   catch (Exception ex) {
@@ -904,7 +904,7 @@ namespace Draderel.Logistican {
                List<NewTable.TVersand> alleVersandMoreId = new List<NewTable.TVersand>();
 
                try {
-                  alleVersand = this.wawi.Select<NewTable.TVersand>().Where(NewTable.TVersand.Columns.LieferschienID, tVersand.Lieferschein).Where("[cName] <>", NewTable.TVersand.Columns.Name, string.Empty)
+                  alleVersand = this.wawi.Select<NewTable.TVersand>().Where(NewTable.TVersand.Columns.LieferscheinId, tVersand.Lieferschein).Where("[cName] <>", NewTable.TVersand.Columns.Name, string.Empty)
                                    .WhereRaw("[cName] <>", NewTable.TVersand.Columns.Name, "'Logistican'").Execute();
                }
                catch (Exception ex) {
@@ -912,7 +912,7 @@ namespace Draderel.Logistican {
                }
 
                try {
-                  alleVersandMoreId = this.wawi.Select<NewTable.TVersand>().Where(NewTable.TVersand.Columns.LieferschienID, tVersand.Lieferschein).Where("[cName] <>", NewTable.TVersand.Columns.Name, "<>", string.Empty)
+                  alleVersandMoreId = this.wawi.Select<NewTable.TVersand>().Where(NewTable.TVersand.Columns.LieferscheinId, tVersand.Lieferschein).Where("[cName] <>", NewTable.TVersand.Columns.Name, "<>", string.Empty)
                                    .WhereRaw("[cName] <>", NewTable.TVersand.Columns.Name, "'Logistican'").Execute();
                }
                catch (Exception ex) {

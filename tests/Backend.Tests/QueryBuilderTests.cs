@@ -18,7 +18,7 @@ namespace Backend.Tests
         [Fact]
         public void ConditionsBindValuesInOrderAndKeepRawText()
         {
-            var query = new DatabaseConnector().Select<TVersand>().Where(TVersand.Columns.LieferschienID, 7)
+            var query = new DatabaseConnector().Select<TVersand>().Where(TVersand.Columns.LieferscheinId, 7)
                 .Where("[cName] <>", TVersand.Columns.Name, string.Empty).Where("[cName] <>", TVersand.Columns.Name, "<>", "x")
                 .WhereRaw("[cName] <>", TVersand.Columns.Name, "'Logistican'");
             Assert.Equal("SELECT * FROM [tVersand] WHERE [kLieferschein] = @p0 AND [cName] <> @p1 AND [cName] <> @p2 AND [cName] <> 'Logistican'", query.Sql);
@@ -41,7 +41,7 @@ namespace Backend.Tests
                 {
                     wawi.Save(new TVersand { Lieferschein = Lieferschein, Name = name });
                 }
-                var named = wawi.Select<TVersand>().Where(TVersand.Columns.LieferschienID, Lieferschein).Where("[cName] <>", TVersand.Columns.Name, string.Empty)
+                var named = wawi.Select<TVersand>().Where(TVersand.Columns.LieferscheinId, Lieferschein).Where("[cName] <>", TVersand.Columns.Name, string.Empty)
                     .WhereRaw("[cName] <>", TVersand.Columns.Name, "'Logistican'").Execute();
                 TVersand versand = Assert.Single(named);
                 Assert.Equal("Paket 1", versand.Name);

@@ -16,7 +16,7 @@ namespace Draderel.Wawi.JTL.NewTable
         public static class Columns
         {
             public const string Id = "kVersand";
-            public const string LieferschienID = "kLieferschein";
+            public const string LieferscheinId = "kLieferschein";
             public const string Name = "cName";
         }
     }
