@@ -96,7 +96,7 @@ namespace Draderel.Marketplace.Idealo {
 					// lacks that timestamp, Max yields null and the previous cutoff stays, so the
 					// same window is asked for again.
 					Marketplace.Settings.UpdateOrderOption.LastUpdateCutoff = orders.Max(idealoOrder => idealoOrder.lastOrderStatusChange) ?? Marketplace.Settings.UpdateOrderOption.LastUpdateCutoff;
-					bestellungen = orders.Select(cpb).ToList();
+					bestellungen = orders.Select(ToBestellung).ToList();
 				});
 				return bestellungen;
 			}
@@ -111,7 +111,7 @@ namespace Draderel.Marketplace.Idealo {
 
 		public override void SetVersendet(BestellVersandInfo info, Action<VersandInfo> onSuccess, Action<List<ItemError>> onError) {
 			bool success = true;
-			List<ItemError> ie = null;
+			List<ItemError> errors = null;
 			// The order number from the shipment info becomes part of the path, so it must be the
 			// marketplace's order id.
 			Patch($"order/{info.BestellNummer}/ship", new {
@@ -124,7 +124,7 @@ namespace Draderel.Marketplace.Idealo {
 			{
 				onError(error);
 				success = false;
-				ie = error;
+				errors = error;
 			}, _ =>
 			{
 				// DHL shipments are sent twice. The first call carries the "standard" service, and
@@ -226,7 +226,7 @@ namespace Draderel.Marketplace.Idealo {
 			return data.Type == JTokenType.String ? (string)data : data.ToString(Formatting.None);
 		}
 
-		private Bestellung cpb(IdealoOrder order) {
+		private Bestellung ToBestellung(IdealoOrder order) {
 			return new Bestellung {
 				ShopId = order.idealoOrderId,
 				Bestelldatum = order.created,
