@@ -110,8 +110,6 @@ namespace Draderel.Marketplace.Idealo {
 		}
 
 		public override void SetVersendet(BestellVersandInfo info, Action<VersandInfo> onSuccess, Action<List<ItemError>> onError) {
-			bool success = true;
-			List<ItemError> errors = null;
 			// The order number from the shipment info becomes part of the path, so it must be the
 			// marketplace's order id.
 			Patch($"order/{info.BestellNummer}/ship", new {
@@ -123,8 +121,6 @@ namespace Draderel.Marketplace.Idealo {
 			}, (List<ItemError> error) =>
 			{
 				onError(error);
-				success = false;
-				errors = error;
 			}, _ =>
 			{
 				// DHL shipments are sent twice. The first call carries the "standard" service, and
