@@ -49,7 +49,7 @@ namespace Draderel.Common.Database.Unicorn
         /// <summary>
         /// The values of the CSV columns, in the order of CsvProperties.
         /// </summary>
-        public IEnumerable<object> ToColletion()
+        public IEnumerable<object> ToCollection()
         {
             return CsvColumns.Select(p => p.GetValue(this));
         }

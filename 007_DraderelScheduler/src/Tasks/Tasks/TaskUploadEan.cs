@@ -142,11 +142,9 @@ namespace Draderel.Scheduler.Tasks.Tasks
             // Each cell is padded to the longer of the column's maximum value length and its name,
             // plus two spaces. For example, a name of 5 characters and a maximum of 12 gives a
             // width of 14.
-            IEnumerable<string> coll = unicornArtikelBase.ToColletion().
+            return unicornArtikelBase.ToCollection().
                 Select(i => i == null ? "" : !(i is string) ? i.ToString().Replace(",", ".") : "\"" + i + "\"").
                 Select((i, j) => i.PadRight(Math.Max(UArtikel.GetMaximumStringLength(properties.ElementAt(j)).Length, properties.ElementAt(j).Length) + 2, ' '));
-
-            return coll;
         }
     }
 }
