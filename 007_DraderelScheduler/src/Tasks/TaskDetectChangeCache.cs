@@ -89,7 +89,7 @@ namespace Draderel.Scheduler.Tasks
                     wawi.Execute($@"drop table if exists change__updates");
                     wawi.Execute($@"create table change__updates as select unicorn.id as arid FROM tartikel as unicorn where unicorn.cTyp = 'VARIATION' order by id");
 
-                    var ids = wawi.Get<int>($@"select count(arid) from change__cache").FirstOrDefault();
+                    var cacheCount = wawi.Get<int>($@"select count(arid) from change__cache").FirstOrDefault();
 
                     // These two totals choose the branch below. If they differ, the full check
                     // runs without a type filter. If they are equal, it runs restricted to ART and
@@ -103,22 +103,22 @@ namespace Draderel.Scheduler.Tasks
                     {
                         // Ids are read as long but stored through an int cast further down, so
                         // they must fit in an int.
-                        List<long> list = wawi.Get<long>($@"select arid from change__updates");
+                        List<long> artikelIds = wawi.Get<long>($@"select arid from change__updates");
 
                         //Wenn der QuickCheck für Artikel/Varation Unterschiede zwischen Tabelle change__updates und Wawi meldet
-                        if (list.Count > 0)
+                        if (artikelIds.Count > 0)
                         {
                             // The counter starts at 1, so the first item reports a share above
                             // zero. For example, with 4 items the outputs are 25, 50, 75 and 100.
                             var currentCount = 1;
-                            var maxCount = list.Count;
+                            var maxCount = artikelIds.Count;
 
-                            foreach (var u in list)
+                            foreach (var artikelId in artikelIds)
                             {
                                 // The lookup matches on both id and shop. The same id in another
                                 // shop counts as missing here, and a new row is created for this
                                 // shop.
-                                var uArtikel = unicorn.Get<UArtikel>(x => x.Id == u && x.Shop.ShopId == wawiShop.ShopId).FirstOrDefault();
+                                var uArtikel = unicorn.Get<UArtikel>(x => x.Id == artikelId && x.Shop.ShopId == wawiShop.ShopId).FirstOrDefault();
                                 // A missing product is created with all three sync flags set. An
                                 // existing one only gets Sync2Wawi_Need, and its other flags are
                                 // left as they are.
@@ -128,7 +128,7 @@ namespace Draderel.Scheduler.Tasks
                                     // Artikel/Variation Fehlt in Unicorn, muss neu angelegt werden, Update Flag setzen
                                     var uA = new UArtikel()
                                     {
-                                        Id = (int)u,
+                                        Id = (int)artikelId,
                                         Plattform = "Wird gesetzt, wenn Baraktikel/Grundartikel/Variation auf Link geht.",
                                         SyncWait2UTime = DateTime.Now,
                                         Sync2Wawi = true,
@@ -179,7 +179,7 @@ namespace Draderel.Scheduler.Tasks
                         // = 0) that are not in change__cache. That means anything other than ART
                         // and BAR. change__cache is built in this same run, so only rows added or
                         // changed in type since then can appear besides those.
-                        List<long> list = wawi.Get<long>($@"select unicorn.id FROM tartikel as unicorn 
+                        List<long> artikelIds = wawi.Get<long>($@"select unicorn.id FROM tartikel as unicorn 
                                                             left join change__cache as uni ON unicorn.id = uni.arid 
                                                             where uni.arid IS NULL AND unicorn.lVaterID = 0 
                                                             order by unicorn.id");
@@ -187,19 +187,19 @@ namespace Draderel.Scheduler.Tasks
                         // Same progress rule as above. With an empty list the loop and the
                         // division never run.
                         var currentCount = 1;
-                        var maxCount = list.Count;
-                        foreach (var u in list)
+                        var maxCount = artikelIds.Count;
+                        foreach (var artikelId in artikelIds)
                         {
                             // Same create-or-flag rule as the quick pass. Only the Plattform text
                             // of new rows differs.
-                            var uArtikel = unicorn.Get<UArtikel>(x => x.Id == u && x.Shop.ShopId == wawiShop.ShopId).FirstOrDefault();
+                            var uArtikel = unicorn.Get<UArtikel>(x => x.Id == artikelId && x.Shop.ShopId == wawiShop.ShopId).FirstOrDefault();
                             if (uArtikel == null)
                             {
                                 #region Anlegen
                                 // Artikel/Variation oder Katalogartikel Fehlt in Unicorn, muss neu angelegt werden, Update Flag setzen
                                 var uA = new UArtikel()
                                 {
-                                    Id = (int)u,
+                                    Id = (int)artikelId,
                                     Plattform = "TESTETS",
                                     SyncWait2UTime = DateTime.Now,
                                     Sync2Wawi = true,
@@ -240,24 +240,24 @@ namespace Draderel.Scheduler.Tasks
                         // BAR rows that are missing from change__cache. Those are rows inserted
                         // after the table was built moments earlier, so this list is usually
                         // empty.
-                        List<long> list = wawi.Get<long>($@"select unicorn.id FROM tartikel as unicorn 
+                        List<long> artikelIds = wawi.Get<long>($@"select unicorn.id FROM tartikel as unicorn 
                                                             left join change__cache as uni ON unicorn.id = uni.arid 
                                                             where uni.arid IS NULL AND unicorn.lVaterID = 0 AND (unicorn.cTyp = 'ART' OR unicorn.cTyp = 'BAR')
                                                             order by unicorn.id");
 
                         // Same counter and percentage rule as the other passes.
                         var currentCount = 1;
-                        var maxCount = list.Count;
-                        foreach (var u in list)
+                        var maxCount = artikelIds.Count;
+                        foreach (var artikelId in artikelIds)
                         {
-                            var uArtikel = unicorn.Get<UArtikel>(x => x.Id == u && x.Shop.ShopId == wawiShop.ShopId).FirstOrDefault();
+                            var uArtikel = unicorn.Get<UArtikel>(x => x.Id == artikelId && x.Shop.ShopId == wawiShop.ShopId).FirstOrDefault();
                             if (uArtikel == null)
                             {
                                 #region Anlegen
                                 // Artikel/Variation oder Katalogartikel Fehlt in Unicorn, muss neu angelegt werden, Update Flag setzen
                                 var uA = new UArtikel()
                                 {
-                                    Id = (int)u,
+                                    Id = (int)artikelId,
                                     Plattform = "TESTETS2",
                                     SyncWait2UTime = DateTime.Now,
                                     Sync2Wawi = true,
@@ -339,13 +339,13 @@ namespace Draderel.Scheduler.Tasks
                     // Counts top-level categories (kParent = 0) that have no visibility row, for
                     // the selected language and customer group. shopSettings, along with its
                     // language and customer group, must be present, or building the query throws.
-                    var kategorieArray = wawi.Get<long>($@"SELECT count(k.kKategorie) FROM tkategorie as k
+                    var kategorieCounts = wawi.Get<long>($@"SELECT count(k.kKategorie) FROM tkategorie as k
                                                     LEFT JOIN tkategoriesprache as ks on k.kKategorie = ks.kKategorie
                                                     LEFT JOIN tkategoriesichtbarkeit as kc on k.kKategorie = kc.kKategorie
                                                     WHERE kSprache = {shopSettings.SelectedWawiLanguage.WawiId} AND kKundengruppe = {shopSettings.SelectedKundenGruppe.WawiId} AND kc.kKategorie IS NULL AND kParent = 0");
                     // The detailed query runs only when the count is above zero. An empty result
                     // gives 0 from FirstOrDefault.
-                    if (kategorieArray.FirstOrDefault() > 0)
+                    if (kategorieCounts.FirstOrDefault() > 0)
                     {
                         #region Neue Eingaben zählen
                         // The rows returned here are not kept.
