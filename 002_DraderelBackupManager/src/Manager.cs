@@ -499,8 +499,8 @@ namespace Draderel.BackupManager
         public static void RestoreDownload(DatabaseConnector unicorn, string name)
         {
             var settings = SettingsConnector.LoadSettings(unicorn);
-            string eexePath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-            Restore(Ftp.DownloadToLocalPath(settings.FtpBackupUrl, settings.FtpBackupUser, settings.FtpBackupPass, settings.FtpBackupPort, settings.FtpBackupUsePassiv, name, eexePath), eexePath);
+            string exePath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
+            Restore(Ftp.DownloadToLocalPath(settings.FtpBackupUrl, settings.FtpBackupUser, settings.FtpBackupPass, settings.FtpBackupPort, settings.FtpBackupUsePassiv, name, exePath), exePath);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -551,8 +551,8 @@ namespace Draderel.BackupManager
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void Restore(string zipFile)
         {
-            string eexePath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-            Restore(zipFile, eexePath);
+            string exePath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
+            Restore(zipFile, exePath);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
