@@ -571,8 +571,8 @@ namespace Draderel.BackupManager
 
                 database.Connect(new RegistryMasterLogin());
 
-                string fileName = database.GetBackupFileName(new UnicornLogin(), false);
-                string fileName2 = database.GetBackupFileName(new LicenceLogin(), false);
+                string unicornFileName = database.GetBackupFileName(new UnicornLogin(), false);
+                string licenceFileName = database.GetBackupFileName(new LicenceLogin(), false);
 
                 bool foundSetting = false;
                 bool foundUnicorn = false;
@@ -594,12 +594,12 @@ namespace Draderel.BackupManager
                         var ser = new DataContractJsonSerializer(typeof(Dictionary<string, string>));
                         foundSetting = true;
                     }
-                    else if (nextEntry.Name.Contains(fileName, false))
+                    else if (nextEntry.Name.Contains(unicornFileName, false))
                     {
                         step = "Restore Draderel Database";
                         foundUnicorn = true;
                     }
-                    else if (nextEntry.Name.Contains(fileName2, false))
+                    else if (nextEntry.Name.Contains(licenceFileName, false))
                     {
                         step = "Restore Licence Database";
                         foundLicence = true;
@@ -664,8 +664,8 @@ namespace Draderel.BackupManager
                     return;
                 }
 
-                string fileName = database.GetBackupFileName(new UnicornLogin(), false);
-                string fileName2 = database.GetBackupFileName(new LicenceLogin(), false);
+                string unicornFileName = database.GetBackupFileName(new UnicornLogin(), false);
+                string licenceFileName = database.GetBackupFileName(new LicenceLogin(), false);
 
                 step = "Read Entries";
                 ZipEntry nextEntry;
@@ -686,7 +686,7 @@ namespace Draderel.BackupManager
                         // target path, not to the running one.
                         RegistryAccess.Get(UnicornInstance.InstanceNameFromPath(path), true).Import(ser.ReadObject(zipStream) as Dictionary<string, string> ?? new Dictionary<string, string>());
                     }
-                    else if (nextEntry.Name.Contains(fileName, false))
+                    else if (nextEntry.Name.Contains(unicornFileName, false))
                     {
                         step = "Restore Draderel Database";
                         // The backup is written to the path the SQL server restores from, and only
@@ -696,7 +696,7 @@ namespace Draderel.BackupManager
                         database.Restore(new UnicornLogin());
 
                     }
-                    else if (nextEntry.Name.Contains(fileName2, false))
+                    else if (nextEntry.Name.Contains(licenceFileName, false))
                     {
                         step = "Restore Licence Database";
                         Zip.ExtractFile(zipStream, database.GetBackupFilePath(new LicenceLogin()));
