@@ -786,13 +786,13 @@ namespace Draderel.BackupManager
                     // empty.
                     if (settings.UpdatesToSkip != null)
                     {
-                        foreach (Version s in settings.UpdatesToSkip)
+                        foreach (Version skippedVersion in settings.UpdatesToSkip)
                         {
                             try
                             {
-                                if (!updates.Contains(s))
+                                if (!updates.Contains(skippedVersion))
                                 {
-                                    updates.Add(s);
+                                    updates.Add(skippedVersion);
                                 }
                             }
                             catch
