@@ -584,14 +584,12 @@ namespace Draderel.BackupManager
                 {
                     step = string.Format("Extract File '{0}'", nextEntry.Name);
 
-                    // Only presence is checked here; the serializer is created but the content is
-                    // not read. All three entries must be present for the result to be true, even
-                    // though the log text calls some of them optional.
+                    // Only presence is checked here; the content is not read. All three entries
+                    // must be present for the result to be true, even though the log text calls
+                    // some of them optional.
                     if (nextEntry.Name.Contains("Settings.json", false))
                     {
                         step = "Load Settings";
-
-                        var ser = new DataContractJsonSerializer(typeof(Dictionary<string, string>));
                         foundSetting = true;
                     }
                     else if (nextEntry.Name.Contains(unicornFileName, false))
