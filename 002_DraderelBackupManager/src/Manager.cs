@@ -31,15 +31,15 @@ namespace Draderel.BackupManager
         public static void Main(string[] args)
         {
 			AppDomain.CurrentDomain.UnhandledException += CurrentDomain_UnhandledException;
-			Draderel.Common.Logging.Log.Info("*****************************");
-			Draderel.Common.Logging.Log.Info("*                           *");
-			Draderel.Common.Logging.Log.Info("* started BACKUPMANAGER *");
-			Draderel.Common.Logging.Log.Info("*                           *");
-			Draderel.Common.Logging.Log.Info("*****************************");
-			Draderel.Common.Logging.Log.Info("* Unicorn/2 Backup Manager  *");
-			Draderel.Common.Logging.Log.Info(
+			Log.Info("*****************************");
+			Log.Info("*                           *");
+			Log.Info("* started BACKUPMANAGER *");
+			Log.Info("*                           *");
+			Log.Info("*****************************");
+			Log.Info("* Unicorn/2 Backup Manager  *");
+			Log.Info(
                 "*  (c) 2010-" + DateTime.Now.Year + " by Contoso Ltd, support@contoso.example");
-			Draderel.Common.Logging.Log.Info("*****************************");
+			Log.Info("*****************************");
 
             Log.Identity("DraderelBackupManager");
 
@@ -194,7 +194,7 @@ namespace Draderel.BackupManager
             {
                 // The report is sent for any unhandled exception. The cast gives null when the
                 // thrown object is not an Exception.
-                Raygun.Client.Send(e.ExceptionObject as System.Exception);
+                Raygun.Client.Send(e.ExceptionObject as Exception);
             });
         }
 
