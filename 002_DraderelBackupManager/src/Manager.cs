@@ -31,15 +31,15 @@ namespace Draderel.BackupManager
         public static void Main(string[] args)
         {
 			AppDomain.CurrentDomain.UnhandledException += CurrentDomain_UnhandledException;
-			Draderel.Common.Logging.Log.Info("*****************************");
-			Draderel.Common.Logging.Log.Info("*                           *");
-			Draderel.Common.Logging.Log.Info("* started BACKUPMANAGER *");
-			Draderel.Common.Logging.Log.Info("*                           *");
-			Draderel.Common.Logging.Log.Info("*****************************");
-			Draderel.Common.Logging.Log.Info("* Unicorn/2 Backup Manager  *");
-			Draderel.Common.Logging.Log.Info(
+			Log.Info("*****************************");
+			Log.Info("*                           *");
+			Log.Info("* started BACKUPMANAGER *");
+			Log.Info("*                           *");
+			Log.Info("*****************************");
+			Log.Info("* Unicorn/2 Backup Manager  *");
+			Log.Info(
                 "*  (c) 2010-" + DateTime.Now.Year + " by Contoso Ltd, support@contoso.example");
-			Draderel.Common.Logging.Log.Info("*****************************");
+			Log.Info("*****************************");
 
             Log.Identity("DraderelBackupManager");
 
@@ -194,7 +194,7 @@ namespace Draderel.BackupManager
             {
                 // The report is sent for any unhandled exception. The cast gives null when the
                 // thrown object is not an Exception.
-                Raygun.Client.Send(e.ExceptionObject as System.Exception);
+                Raygun.Client.Send(e.ExceptionObject as Exception);
             });
         }
 
@@ -499,8 +499,8 @@ namespace Draderel.BackupManager
         public static void RestoreDownload(DatabaseConnector unicorn, string name)
         {
             var settings = SettingsConnector.LoadSettings(unicorn);
-            string eexePath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-            Restore(Ftp.DownloadToLocalPath(settings.FtpBackupUrl, settings.FtpBackupUser, settings.FtpBackupPass, settings.FtpBackupPort, settings.FtpBackupUsePassiv, name, eexePath), eexePath);
+            string exePath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
+            Restore(Ftp.DownloadToLocalPath(settings.FtpBackupUrl, settings.FtpBackupUser, settings.FtpBackupPass, settings.FtpBackupPort, settings.FtpBackupUsePassiv, name, exePath), exePath);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -551,8 +551,8 @@ namespace Draderel.BackupManager
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void Restore(string zipFile)
         {
-            string eexePath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-            Restore(zipFile, eexePath);
+            string exePath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
+            Restore(zipFile, exePath);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -571,8 +571,8 @@ namespace Draderel.BackupManager
 
                 database.Connect(new RegistryMasterLogin());
 
-                string fileName = database.GetBackupFileName(new UnicornLogin(), false);
-                string fileName2 = database.GetBackupFileName(new LicenceLogin(), false);
+                string unicornFileName = database.GetBackupFileName(new UnicornLogin(), false);
+                string licenceFileName = database.GetBackupFileName(new LicenceLogin(), false);
 
                 bool foundSetting = false;
                 bool foundUnicorn = false;
@@ -584,22 +584,20 @@ namespace Draderel.BackupManager
                 {
                     step = string.Format("Extract File '{0}'", nextEntry.Name);
 
-                    // Only presence is checked here; the serializer is created but the content is
-                    // not read. All three entries must be present for the result to be true, even
-                    // though the log text calls some of them optional.
+                    // Only presence is checked here; the content is not read. All three entries
+                    // must be present for the result to be true, even though the log text calls
+                    // some of them optional.
                     if (nextEntry.Name.Contains("Settings.json", false))
                     {
                         step = "Load Settings";
-
-                        var ser = new DataContractJsonSerializer(typeof(Dictionary<string, string>));
                         foundSetting = true;
                     }
-                    else if (nextEntry.Name.Contains(fileName, false))
+                    else if (nextEntry.Name.Contains(unicornFileName, false))
                     {
                         step = "Restore Draderel Database";
                         foundUnicorn = true;
                     }
-                    else if (nextEntry.Name.Contains(fileName2, false))
+                    else if (nextEntry.Name.Contains(licenceFileName, false))
                     {
                         step = "Restore Licence Database";
                         foundLicence = true;
@@ -664,8 +662,8 @@ namespace Draderel.BackupManager
                     return;
                 }
 
-                string fileName = database.GetBackupFileName(new UnicornLogin(), false);
-                string fileName2 = database.GetBackupFileName(new LicenceLogin(), false);
+                string unicornFileName = database.GetBackupFileName(new UnicornLogin(), false);
+                string licenceFileName = database.GetBackupFileName(new LicenceLogin(), false);
 
                 step = "Read Entries";
                 ZipEntry nextEntry;
@@ -686,7 +684,7 @@ namespace Draderel.BackupManager
                         // target path, not to the running one.
                         RegistryAccess.Get(UnicornInstance.InstanceNameFromPath(path), true).Import(ser.ReadObject(zipStream) as Dictionary<string, string> ?? new Dictionary<string, string>());
                     }
-                    else if (nextEntry.Name.Contains(fileName, false))
+                    else if (nextEntry.Name.Contains(unicornFileName, false))
                     {
                         step = "Restore Draderel Database";
                         // The backup is written to the path the SQL server restores from, and only
@@ -696,7 +694,7 @@ namespace Draderel.BackupManager
                         database.Restore(new UnicornLogin());
 
                     }
-                    else if (nextEntry.Name.Contains(fileName2, false))
+                    else if (nextEntry.Name.Contains(licenceFileName, false))
                     {
                         step = "Restore Licence Database";
                         Zip.ExtractFile(zipStream, database.GetBackupFilePath(new LicenceLogin()));
@@ -786,13 +784,13 @@ namespace Draderel.BackupManager
                     // empty.
                     if (settings.UpdatesToSkip != null)
                     {
-                        foreach (Version s in settings.UpdatesToSkip)
+                        foreach (Version skippedVersion in settings.UpdatesToSkip)
                         {
                             try
                             {
-                                if (!updates.Contains(s))
+                                if (!updates.Contains(skippedVersion))
                                 {
-                                    updates.Add(s);
+                                    updates.Add(skippedVersion);
                                 }
                             }
                             catch
