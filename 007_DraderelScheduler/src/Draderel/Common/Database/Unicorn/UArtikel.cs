@@ -54,24 +54,4 @@ namespace Draderel.Common.Database.Unicorn
             return CsvColumns.Select(p => p.GetValue(this));
         }
     }
-
-    /// <summary>
-    /// A shop of the merchandise system as the unicorn database knows it (table WawiShop).
-    /// </summary>
-    public class WawiShop
-    {
-        public int Id { get; set; }
-        public int ShopId { get; set; }
-        public string ShopName { get; set; }
-    }
-
-    /// <summary>
-    /// A wawi category read with its name (tkategorie and tkategoriesprache).
-    /// </summary>
-    public class UKategorie
-    {
-        [System.ComponentModel.DataAnnotations.Schema.Column("kKategorie")]
-        public int Id { get; set; }
-        public string Name { get; set; }
-    }
 }
