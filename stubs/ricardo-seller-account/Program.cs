@@ -1,6 +1,6 @@
 // Stand-in for Ricardo's seller-account SOAP service (ISellerAccountService, http://ricardo.contracts),
 // which cannot be reached from here. A ServiceHost with BasicHttpBinding on a loopback address serves
-// the same service contract as the client in 006_Marketplace. It holds a seller's articles (read at
+// the same service contract as the client in Draderel.Marketplace. It holds a seller's articles (read at
 // start from articles.txt: ArticleId;ArticlesType;Title), switches their combined shipping on request
 // and lists them filtered by article type. An unknown article is answered with a BusinessFault; the
 // operations it does not serve answer with a TechnicalFault. Faults go out without an action: the contract
