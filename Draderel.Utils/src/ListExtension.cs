@@ -59,16 +59,16 @@ namespace Draderel.Utils
 			return lists;
 		}
 		/// <summary>
-		/// Example: 11 items into 3 parts gives num 3 and parts 3, 3, 3, 2. Parts beyond amount are
+		/// Example: 11 items into 3 parts gives size 3 and parts 3, 3, 3, 2. Parts beyond amount are
 		/// folded into the first, the last first, giving 5, 3, 3; 12 items into 5 give six parts
 		/// of 2 and then 4, 2, 2, 2, 2. With fewer items than amount, the input list itself is
 		/// returned inside the result, not a copy.
 		/// </summary>
 		public static List<List<T>> SplitIntoParts<T>(this List<T> list, int amount)
 		{
-			int num = list.Count / amount;
+			int size = list.Count / amount;
 			List<List<T>> lists;
-			if (num == 0)
+			if (size == 0)
 			{
 				lists = new List<List<T>>
 				{
@@ -78,9 +78,9 @@ namespace Draderel.Utils
 			else
 			{
 				lists = new List<List<T>>();
-				for (int i = 0; i < Math.Ceiling(Convert.ToDouble(list.Count) / Convert.ToDouble(num)); i++)
+				for (int i = 0; i < Math.Ceiling(Convert.ToDouble(list.Count) / Convert.ToDouble(size)); i++)
 				{
-					lists.Add(list.GetRange(i * num, list.Count - 1 >= (i + 1) * num ? num : list.Count - (i * num)));
+					lists.Add(list.GetRange(i * size, list.Count - 1 >= (i + 1) * size ? size : list.Count - (i * size)));
 				}
 				while (lists.Count > amount)
 				{
